@@ -619,13 +619,6 @@ class FfiConverterTypeApifeil : FfiConverterRustBuffer<Apifeil>, CallStatusError
 }
 
 
-public enum Bropart {
-    
-    SENDER,
-    HOSTEN,
-    DELTAKER,
-    SYSTEM
-}
 
 class FfiConverterTypeBropart: FfiConverterRustBuffer<Bropart> {
     public static FfiConverterTypeBropart INSTANCE = new FfiConverterTypeBropart();
@@ -648,26 +641,19 @@ class FfiConverterTypeBropart: FfiConverterRustBuffer<Bropart> {
     }
 
     public override void Write(Bropart value, BigEndianStream stream) {
-        // The inverse of Read: HOSTEN, with ordinal 1, goes out as 2.
+        // The inverse of Read: Utvidelse, with ordinal 1, goes out as 2.
         stream.WriteInt((int)value + 1);
     }
 }
 
 
 
-public enum Brotilstand {
-    
-    KOBLER,
-    KOBLET,
-    GJENOPPRETTER,
-    AVBRUTT
-}
 
 class FfiConverterTypeBrotilstand: FfiConverterRustBuffer<Brotilstand> {
     public static FfiConverterTypeBrotilstand INSTANCE = new FfiConverterTypeBrotilstand();
 
     public override Brotilstand Read(BigEndianStream stream) {
-        // Same 1-based numbering as Bropart: a wire value of 1 is KOBLER and 4 is AVBRUTT.
+        // Same 1-based numbering as Bropart: a wire value of 1 is Idle and 3 is Recording.
         // Anything else throws.
         var value = stream.ReadInt() - 1;
         if (!Enum.IsDefined(typeof(Brotilstand), value)) {
@@ -687,21 +673,12 @@ class FfiConverterTypeBrotilstand: FfiConverterRustBuffer<Brotilstand> {
 
 
 
-public enum Innboksslag {
-    
-    CHAT,
-    TILGANG_BEKREFTET,
-    DELT_DOKUMENT,
-    AKSJON,
-    SYSTEM,
-    HENDELSE
-}
 
 class FfiConverterTypeInnboksslag: FfiConverterRustBuffer<Innboksslag> {
     public static FfiConverterTypeInnboksslag INSTANCE = new FfiConverterTypeInnboksslag();
 
     public override Innboksslag Read(BigEndianStream stream) {
-        // A wire value of 1 is CHAT and 6 is HENDELSE. The member order here must match the
+        // A wire value of 1 is Tilbakemelding and 3 is Krasj. The member order here must match the
         // sender's numbering exactly.
         var value = stream.ReadInt() - 1;
         if (!Enum.IsDefined(typeof(Innboksslag), value)) {

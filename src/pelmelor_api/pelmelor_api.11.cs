@@ -3,7 +3,6 @@ using System.Buffers;
 using System.Linq;
 using System.Collections.Concurrent;
 using System.Runtime.CompilerServices;
-using uniffi.pelmelor_core_shared;
 
 namespace uniffi.pelmelor_api {
 /// <summary>

@@ -280,14 +280,3 @@ internal class FfiConverterTypeMotelinje: FfiConverterRustBuffer<Motelinje> {
     /// </summary>
     public static FfiConverterTypeMotelinje INSTANCE = new FfiConverterTypeMotelinje();
 }
-
-/// <summary>
-/// The full meeting list. It holds both the live entries and the ids of deleted meetings. uleselige
-/// is unsigned and defaults to 0 when the record is built in C#.
-/// </summary>
-public record Moteliste (
-    Motelinje[] moter, 
-    string[] slettedeIder, 
-    uint uleselige = 0
-) {
-}
