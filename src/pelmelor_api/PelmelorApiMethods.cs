@@ -18,7 +18,7 @@ public static class PelmelorApiMethods {
     /// malId is lowered as an optional string, so null is allowed. All other strings are required.
     /// dato is an Int64 and varighetSek is a double.
     /// </summary>
-    public static void AnnonserPlassholder(string adresse, string token, string id, string tittel, long dato, double varighetSek, Plassholderstatus status, string malId) {
+    public static void AnnonserPlassholder(string adresse, string token, string id, string tittel, long dato, double varighetSek, Plassholderstatus status, string? malId) {
         _UniffiHelpers.RustCallWithError(FfiConverterTypeApifeil.INSTANCE,
     (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_api_fn_func_annonser_plassholder(
         FfiConverterString.INSTANCE.Lower(adresse), FfiConverterString.INSTANCE.Lower(token), FfiConverterString.INSTANCE.Lower(id), FfiConverterString.INSTANCE.Lower(tittel), FfiConverterInt64.INSTANCE.Lower(dato), FfiConverterDouble.INSTANCE.Lower(varighetSek), FfiConverterTypePlassholderstatus.INSTANCE.Lower(status), FfiConverterOptionalString.INSTANCE.Lower(malId), ref _status)
@@ -144,7 +144,7 @@ public static class PelmelorApiMethods {
     /// The declared return type is string, but the value is lifted with the optional converter, so
     /// it can be null. Check for null before using it.
     /// </summary>
-    public static string EpostIToken(string token) {
+    public static string? EpostIToken(string token) {
         return FfiConverterOptionalString.INSTANCE.Lift(_UniffiHelpers.RustCall(
     (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_api_fn_func_epost_i_token(
         FfiConverterString.INSTANCE.Lower(token), ref _status)
@@ -220,7 +220,7 @@ public static class PelmelorApiMethods {
     /// The result is lifted through the optional converter, so null can come back without an error.
     /// Only a failure raises Apifeil.
     /// </summary>
-    public static Invitasjonssvar HentInvitasjon(string adresse, string token) {
+    public static Invitasjonssvar? HentInvitasjon(string adresse, string token) {
         return FfiConverterOptionalTypeInvitasjonssvar.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeApifeil.INSTANCE,
     (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_api_fn_func_hent_invitasjon(
         FfiConverterString.INSTANCE.Lower(adresse), FfiConverterString.INSTANCE.Lower(token), ref _status)
@@ -238,7 +238,7 @@ public static class PelmelorApiMethods {
     /// This is lifted with the optional string converter, so a successful call can still return
     /// null. Null is a normal result, separate from the Apifeil path.
     /// </summary>
-    public static string HentLokalLisens(string adresse, string token) {
+    public static string? HentLokalLisens(string adresse, string token) {
         return FfiConverterOptionalString.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeApifeil.INSTANCE,
     (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_api_fn_func_hent_lokal_lisens(
         FfiConverterString.INSTANCE.Lower(adresse), FfiConverterString.INSTANCE.Lower(token), ref _status)
@@ -386,7 +386,7 @@ public static class PelmelorApiMethods {
     /// tittel and dato are both optional. dato is a nullable double here, while other meeting calls
     /// take dato as an Int64.
     /// </summary>
-    public static Importsvar ImporterTranskript(string adresse, string token, string tekst, string tittel, double? dato) {
+    public static Importsvar ImporterTranskript(string adresse, string token, string tekst, string? tittel, double? dato) {
         return FfiConverterTypeImportsvar.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeApifeil.INSTANCE,
     (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_api_fn_func_importer_transkript(
         FfiConverterString.INSTANCE.Lower(adresse), FfiConverterString.INSTANCE.Lower(token), FfiConverterString.INSTANCE.Lower(tekst), FfiConverterOptionalString.INSTANCE.Lower(tittel), FfiConverterOptionalDouble.INSTANCE.Lower(dato), ref _status)
@@ -463,7 +463,7 @@ public static class PelmelorApiMethods {
     /// <summary>
     /// malId is optional and may be null. The returned Int64 comes straight from the native side.
     /// </summary>
-    public static long LagreNyttMote(string adresse, string token, Nyttmote mote, string malId) {
+    public static long LagreNyttMote(string adresse, string token, Nyttmote mote, string? malId) {
         return FfiConverterInt64.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeApifeil.INSTANCE,
     (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_api_fn_func_lagre_nytt_mote(
         FfiConverterString.INSTANCE.Lower(adresse), FfiConverterString.INSTANCE.Lower(token), FfiConverterTypeNyttmote.INSTANCE.Lower(mote), FfiConverterOptionalString.INSTANCE.Lower(malId), ref _status)
@@ -527,7 +527,7 @@ public static class PelmelorApiMethods {
     /// nokkel defaults to null and is lowered as optional. erstatt crosses as an unsigned 32-bit
     /// value, so negative counts cannot be expressed.
     /// </summary>
-    public static long LeggDiktat(string adresse, string token, string tekst, uint erstatt, string nokkel = null) {
+    public static long LeggDiktat(string adresse, string token, string tekst, uint erstatt, string? nokkel = null) {
         return FfiConverterInt64.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeApifeil.INSTANCE,
     (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_api_fn_func_legg_diktat(
         FfiConverterString.INSTANCE.Lower(adresse), FfiConverterString.INSTANCE.Lower(token), FfiConverterString.INSTANCE.Lower(tekst), FfiConverterUInt32.INSTANCE.Lower(erstatt), FfiConverterOptionalString.INSTANCE.Lower(nokkel), ref _status)
@@ -549,7 +549,7 @@ public static class PelmelorApiMethods {
     /// kodeverifikator is lowered as optional here, so null is accepted. The other sign-in calls
     /// lower it as a required string.
     /// </summary>
-    public static Innlogging LoggInnMedKode(string adresse, string epost, string kode, string kodeverifikator) {
+    public static Innlogging LoggInnMedKode(string adresse, string epost, string kode, string? kodeverifikator) {
         return FfiConverterTypeInnlogging.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeApifeil.INSTANCE,
     (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_api_fn_func_logg_inn_med_kode(
         FfiConverterString.INSTANCE.Lower(adresse), FfiConverterString.INSTANCE.Lower(epost), FfiConverterString.INSTANCE.Lower(kode), FfiConverterOptionalString.INSTANCE.Lower(kodeverifikator), ref _status)
@@ -614,7 +614,7 @@ public static class PelmelorApiMethods {
     /// <summary>
     /// moteId is optional and may be null. startetAt crosses as an Int64.
     /// </summary>
-    public static Brodokument MeldEgetOpptakStart(string adresse, string token, Bropart part, string moteId, long startetAt) {
+    public static Brodokument MeldEgetOpptakStart(string adresse, string token, Bropart part, string? moteId, long startetAt) {
         return FfiConverterTypeBrodokument.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeApifeil.INSTANCE,
     (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_api_fn_func_meld_eget_opptak_start(
         FfiConverterString.INSTANCE.Lower(adresse), FfiConverterString.INSTANCE.Lower(token), FfiConverterTypeBropart.INSTANCE.Lower(part), FfiConverterOptionalString.INSTANCE.Lower(moteId), FfiConverterInt64.INSTANCE.Lower(startetAt), ref _status)
@@ -625,7 +625,7 @@ public static class PelmelorApiMethods {
     /// The result is lifted through the optional converter, so a successful report can return null
     /// instead of a Forbrukstall.
     /// </summary>
-    public static Forbrukstall MeldLokaltForbruk(string adresse, string token, long sekunder) {
+    public static Forbrukstall? MeldLokaltForbruk(string adresse, string token, long sekunder) {
         return FfiConverterOptionalTypeForbrukstall.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeApifeil.INSTANCE,
     (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_api_fn_func_meld_lokalt_forbruk(
         FfiConverterString.INSTANCE.Lower(adresse), FfiConverterString.INSTANCE.Lower(token), FfiConverterInt64.INSTANCE.Lower(sekunder), ref _status)
@@ -654,7 +654,7 @@ public static class PelmelorApiMethods {
     /// it before passing it on, because BeOmInnloggingskode and VeksleInnloggingslenke lower the
     /// verifier as a required string.
     /// </summary>
-    public static string NyKodeverifikator() {
+    public static string? NyKodeverifikator() {
         return FfiConverterOptionalString.INSTANCE.Lift(_UniffiHelpers.RustCall(
     (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_api_fn_func_ny_kodeverifikator(ref _status)
 ));
@@ -663,7 +663,7 @@ public static class PelmelorApiMethods {
     /// <summary>
     /// malId is lowered as optional, so null is passed through to the native call.
     /// </summary>
-    public static Referatsvar NyttReferat(string adresse, string token, string id, string malId) {
+    public static Referatsvar NyttReferat(string adresse, string token, string id, string? malId) {
         return FfiConverterTypeReferatsvar.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeApifeil.INSTANCE,
     (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_api_fn_func_nytt_referat(
         FfiConverterString.INSTANCE.Lower(adresse), FfiConverterString.INSTANCE.Lower(token), FfiConverterString.INSTANCE.Lower(id), FfiConverterOptionalString.INSTANCE.Lower(malId), ref _status)
@@ -709,7 +709,7 @@ public static class PelmelorApiMethods {
     /// lowers its dictionary as required. status is a plain string here, not the Plassholderstatus
     /// enum used by AnnonserPlassholder.
     /// </summary>
-    public static long RedigerMote(string adresse, string token, string id, string tittel, long dato, double varighetSek, string status, Dictionary<string, string> talernavn, long oppdatert) {
+    public static long RedigerMote(string adresse, string token, string id, string tittel, long dato, double varighetSek, string status, Dictionary<string, string>? talernavn, long oppdatert) {
         return FfiConverterInt64.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeApifeil.INSTANCE,
     (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_api_fn_func_rediger_mote(
         FfiConverterString.INSTANCE.Lower(adresse), FfiConverterString.INSTANCE.Lower(token), FfiConverterString.INSTANCE.Lower(id), FfiConverterString.INSTANCE.Lower(tittel), FfiConverterInt64.INSTANCE.Lower(dato), FfiConverterDouble.INSTANCE.Lower(varighetSek), FfiConverterString.INSTANCE.Lower(status), FfiConverterOptionalDictionaryStringString.INSTANCE.Lower(talernavn), FfiConverterInt64.INSTANCE.Lower(oppdatert), ref _status)
@@ -950,7 +950,7 @@ public static class PelmelorApiMethods {
     /// harVideo defaults to false and sprak defaults to null. sprak is lowered as optional, so
     /// leaving it out sends no language.
     /// </summary>
-    public static void StartBehandling(string adresse, string token, string id, string tittel, long dato, double varighetSek, bool harVideo = false, string sprak = null) {
+    public static void StartBehandling(string adresse, string token, string id, string tittel, long dato, double varighetSek, bool harVideo = false, string? sprak = null) {
         _UniffiHelpers.RustCallWithError(FfiConverterTypeApifeil.INSTANCE,
     (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_api_fn_func_start_behandling(
         FfiConverterString.INSTANCE.Lower(adresse), FfiConverterString.INSTANCE.Lower(token), FfiConverterString.INSTANCE.Lower(id), FfiConverterString.INSTANCE.Lower(tittel), FfiConverterInt64.INSTANCE.Lower(dato), FfiConverterDouble.INSTANCE.Lower(varighetSek), FfiConverterBoolean.INSTANCE.Lower(harVideo), FfiConverterOptionalString.INSTANCE.Lower(sprak), ref _status)
@@ -975,7 +975,7 @@ public static class PelmelorApiMethods {
     /// This is lifted with the optional string converter, so null is a possible result even though
     /// the signature says string.
     /// </summary>
-    public static string SubIToken(string token) {
+    public static string? SubIToken(string token) {
         return FfiConverterOptionalString.INSTANCE.Lift(_UniffiHelpers.RustCall(
     (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_api_fn_func_sub_i_token(
         FfiConverterString.INSTANCE.Lower(token), ref _status)
@@ -986,7 +986,7 @@ public static class PelmelorApiMethods {
     /// The whole recording is lowered from an in-memory byte array, so the audio must fit in
     /// memory. sprak is optional, while filendelse and ordliste are required.
     /// </summary>
-    public static Transkripsjon Transkriber(string adresse, string token, byte[] lyd, string filendelse, string sprak, double sekunder, string[] ordliste) {
+    public static Transkripsjon Transkriber(string adresse, string token, byte[] lyd, string filendelse, string? sprak, double sekunder, string[] ordliste) {
         return FfiConverterTypeTranskripsjon.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeApifeil.INSTANCE,
     (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_api_fn_func_transkriber(
         FfiConverterString.INSTANCE.Lower(adresse), FfiConverterString.INSTANCE.Lower(token), FfiConverterByteArray.INSTANCE.Lower(lyd), FfiConverterString.INSTANCE.Lower(filendelse), FfiConverterOptionalString.INSTANCE.Lower(sprak), FfiConverterDouble.INSTANCE.Lower(sekunder), FfiConverterSequenceString.INSTANCE.Lower(ordliste), ref _status)

@@ -18,7 +18,7 @@ public static partial class PelmelorCoreMethods
     /// method means no Egenmal was found for the id.
     /// </summary>
     public static uniffi.pelmelor_core.Egenmal? ReferatmallagerMal(uniffi.pelmelor_core.Mallagerfil @fil, string @id) => FfiConverterOptionalTypeEgenmal.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionReferatmallagerMal(FfiConverterTypeMallagerfil.INSTANCE.Lower(@fil), FfiConverterString.INSTANCE.Lower(@id), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_referatmallager_mal(FfiConverterTypeMallagerfil.INSTANCE.Lower(@fil), FfiConverterString.INSTANCE.Lower(@id), ref _status)
     ));
 
     /// <summary>
@@ -26,7 +26,7 @@ public static partial class PelmelorCoreMethods
     /// native entry point would pass each string into the wrong slot.
     /// </summary>
     public static string ReferatmallagerNormaliserKonto(string @konto) => FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionReferatmallagerNormaliserKonto(FfiConverterString.INSTANCE.Lower(@konto), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_referatmallager_normaliser_konto(FfiConverterString.INSTANCE.Lower(@konto), ref _status)
     ));
 
     /// <summary>
@@ -36,14 +36,14 @@ public static partial class PelmelorCoreMethods
     /// no choice.
     /// </summary>
     public static string? ReferatmallagerOpptaksvalg(uniffi.pelmelor_core.Mallagerfil @fil, string @valgt, string @motekonto) => FfiConverterOptionalString.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionReferatmallagerOpptaksvalg(FfiConverterTypeMallagerfil.INSTANCE.Lower(@fil), FfiConverterString.INSTANCE.Lower(@valgt), FfiConverterString.INSTANCE.Lower(@motekonto), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_referatmallager_opptaksvalg(FfiConverterTypeMallagerfil.INSTANCE.Lower(@fil), FfiConverterString.INSTANCE.Lower(@valgt), FfiConverterString.INSTANCE.Lower(@motekonto), ref _status)
     ));
 
     /// <summary>
     /// The string order here is motekonto then valgt, the reverse of ReferatmallagerOpptaksvalg.
     /// </summary>
     public static uniffi.pelmelor_core.Opptaksvelger ReferatmallagerOpptaksvelger(uniffi.pelmelor_core.Mallagerfil @fil, string @motekonto, string @valgt) => FfiConverterTypeOpptaksvelger.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionReferatmallagerOpptaksvelger(FfiConverterTypeMallagerfil.INSTANCE.Lower(@fil), FfiConverterString.INSTANCE.Lower(@motekonto), FfiConverterString.INSTANCE.Lower(@valgt), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_referatmallager_opptaksvelger(FfiConverterTypeMallagerfil.INSTANCE.Lower(@fil), FfiConverterString.INSTANCE.Lower(@motekonto), FfiConverterString.INSTANCE.Lower(@valgt), ref _status)
     ));
 
     /// <summary>
@@ -51,7 +51,7 @@ public static partial class PelmelorCoreMethods
     /// its neighbours. Its name and position must stay as they are.
     /// </summary>
     public static uniffi.pelmelor_core.Regenmeny ReferatmallagerRegenmeny(uniffi.pelmelor_core.Mallagerfil @fil, string @motekonto, string @summaryTemplate) => FfiConverterTypeRegenmeny.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionReferatmallagerRegenmeny(FfiConverterTypeMallagerfil.INSTANCE.Lower(@fil), FfiConverterString.INSTANCE.Lower(@motekonto), FfiConverterString.INSTANCE.Lower(@summaryTemplate), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_referatmallager_regenmeny(FfiConverterTypeMallagerfil.INSTANCE.Lower(@fil), FfiConverterString.INSTANCE.Lower(@motekonto), FfiConverterString.INSTANCE.Lower(@summaryTemplate), ref _status)
     ));
 
     /// <summary>
@@ -59,7 +59,7 @@ public static partial class PelmelorCoreMethods
     /// native comparison decides, so callers should not assume the check is symmetric.
     /// </summary>
     public static bool ReferatmallagerSammeKonto(string @mote, string @lager) => FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionReferatmallagerSammeKonto(FfiConverterString.INSTANCE.Lower(@mote), FfiConverterString.INSTANCE.Lower(@lager), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_referatmallager_samme_konto(FfiConverterString.INSTANCE.Lower(@mote), FfiConverterString.INSTANCE.Lower(@lager), ref _status)
     ));
 
     /// <summary>
@@ -67,7 +67,7 @@ public static partial class PelmelorCoreMethods
     /// Callers must keep the returned Mallagerfil, or the change is lost.
     /// </summary>
     public static uniffi.pelmelor_core.Mallagerfil ReferatmallagerSettFast(uniffi.pelmelor_core.Mallagerfil @fil, string @id, bool @lokalModus) => FfiConverterTypeMallagerfil.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionReferatmallagerSettFast(FfiConverterTypeMallagerfil.INSTANCE.Lower(@fil), FfiConverterString.INSTANCE.Lower(@id), FfiConverterBoolean.INSTANCE.Lower(@lokalModus), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_referatmallager_sett_fast(FfiConverterTypeMallagerfil.INSTANCE.Lower(@fil), FfiConverterString.INSTANCE.Lower(@id), FfiConverterBoolean.INSTANCE.Lower(@lokalModus), ref _status)
     ));
 
     /// <summary>
@@ -75,7 +75,7 @@ public static partial class PelmelorCoreMethods
     /// string.
     /// </summary>
     public static string? ReferatmallagerSkriv(uniffi.pelmelor_core.Mallagerfil @fil) => FfiConverterOptionalString.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionReferatmallagerSkriv(FfiConverterTypeMallagerfil.INSTANCE.Lower(@fil), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_referatmallager_skriv(FfiConverterTypeMallagerfil.INSTANCE.Lower(@fil), ref _status)
     ));
 
     /// <summary>
@@ -83,7 +83,7 @@ public static partial class PelmelorCoreMethods
     /// deletion unapplied.
     /// </summary>
     public static uniffi.pelmelor_core.Mallagerfil ReferatmallagerSlett(uniffi.pelmelor_core.Mallagerfil @fil, string @id) => FfiConverterTypeMallagerfil.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionReferatmallagerSlett(FfiConverterTypeMallagerfil.INSTANCE.Lower(@fil), FfiConverterString.INSTANCE.Lower(@id), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_referatmallager_slett(FfiConverterTypeMallagerfil.INSTANCE.Lower(@fil), FfiConverterString.INSTANCE.Lower(@id), ref _status)
     ));
 
     /// <summary>
@@ -92,7 +92,7 @@ public static partial class PelmelorCoreMethods
     /// hentetVed is a 64-bit integer, so a time value must fit in long.
     /// </summary>
     public static uniffi.pelmelor_core.Memottak ReferatmallagerTaInnFraMe(uniffi.pelmelor_core.Mallagerfil @fil, uniffi.pelmelor_core.Fastmalverdi @verdi, string @konto, long @hentetVed, string @gammel, bool @flyttet, bool @lokalModus) => FfiConverterTypeMemottak.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionReferatmallagerTaInnFraMe(FfiConverterTypeMallagerfil.INSTANCE.Lower(@fil), FfiConverterTypeFastmalverdi.INSTANCE.Lower(@verdi), FfiConverterString.INSTANCE.Lower(@konto), FfiConverterInt64.INSTANCE.Lower(@hentetVed), FfiConverterString.INSTANCE.Lower(@gammel), FfiConverterBoolean.INSTANCE.Lower(@flyttet), FfiConverterBoolean.INSTANCE.Lower(@lokalModus), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_referatmallager_ta_inn_fra_me(FfiConverterTypeMallagerfil.INSTANCE.Lower(@fil), FfiConverterTypeFastmalverdi.INSTANCE.Lower(@verdi), FfiConverterString.INSTANCE.Lower(@konto), FfiConverterInt64.INSTANCE.Lower(@hentetVed), FfiConverterString.INSTANCE.Lower(@gammel), FfiConverterBoolean.INSTANCE.Lower(@flyttet), FfiConverterBoolean.INSTANCE.Lower(@lokalModus), ref _status)
     ));
 
     /// <summary>
@@ -100,7 +100,7 @@ public static partial class PelmelorCoreMethods
     /// the native signature exactly.
     /// </summary>
     public static bool ReferatmallagerTilbysPaaMalsiden(uniffi.pelmelor_core.Mallagerfil @fil, string @id, string @merket, bool @lokalModus, bool @serverLagerReferatet) => FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionReferatmallagerTilbysPaaMalsiden(FfiConverterTypeMallagerfil.INSTANCE.Lower(@fil), FfiConverterString.INSTANCE.Lower(@id), FfiConverterString.INSTANCE.Lower(@merket), FfiConverterBoolean.INSTANCE.Lower(@lokalModus), FfiConverterBoolean.INSTANCE.Lower(@serverLagerReferatet), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_referatmallager_tilbys_paa_malsiden(FfiConverterTypeMallagerfil.INSTANCE.Lower(@fil), FfiConverterString.INSTANCE.Lower(@id), FfiConverterString.INSTANCE.Lower(@merket), FfiConverterBoolean.INSTANCE.Lower(@lokalModus), FfiConverterBoolean.INSTANCE.Lower(@serverLagerReferatet), ref _status)
     ));
 
     /// <summary>
@@ -108,7 +108,7 @@ public static partial class PelmelorCoreMethods
     /// passing one in.
     /// </summary>
     public static uniffi.pelmelor_core.Mallagerfil ReferatmallagerTom() => FfiConverterTypeMallagerfil.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionReferatmallagerTom(ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_referatmallager_tom(ref _status)
     ));
 
     /// <summary>
@@ -116,14 +116,14 @@ public static partial class PelmelorCoreMethods
     /// judged there and does not throw here unless the native side reports an error status.
     /// </summary>
     public static bool ReferatmallagerUkjentFormat(string @json) => FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionReferatmallagerUkjentFormat(FfiConverterString.INSTANCE.Lower(@json), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_referatmallager_ukjent_format(FfiConverterString.INSTANCE.Lower(@json), ref _status)
     ));
 
     /// <summary>
     /// This returns an array, which may be empty when no entries match. It is never null.
     /// </summary>
     public static uniffi.pelmelor_core.Egenmal[] ReferatmallagerUrene(uniffi.pelmelor_core.Mallagerfil @fil) => FfiConverterSequenceTypeEgenmal.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionReferatmallagerUrene(FfiConverterTypeMallagerfil.INSTANCE.Lower(@fil), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_referatmallager_urene(FfiConverterTypeMallagerfil.INSTANCE.Lower(@fil), ref _status)
     ));
 
     /// <summary>
@@ -131,14 +131,14 @@ public static partial class PelmelorCoreMethods
     /// reflects only the copy handed in.
     /// </summary>
     public static bool ReferatmallagerVenterPaaSending(uniffi.pelmelor_core.Mallagerfil @fil, string @id) => FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionReferatmallagerVenterPaaSending(FfiConverterTypeMallagerfil.INSTANCE.Lower(@fil), FfiConverterString.INSTANCE.Lower(@id), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_referatmallager_venter_paa_sending(FfiConverterTypeMallagerfil.INSTANCE.Lower(@fil), FfiConverterString.INSTANCE.Lower(@id), ref _status)
     ));
 
     /// <summary>
     /// The result is a possibly empty array of strings built from one Malsynkresultat.
     /// </summary>
     public static string[] ReferatmalsynkDriftlinjer(uniffi.pelmelor_core.Malsynkresultat @resultat) => FfiConverterSequenceString.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionReferatmalsynkDriftlinjer(FfiConverterTypeMalsynkresultat.INSTANCE.Lower(@resultat), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_referatmalsynk_driftlinjer(FfiConverterTypeMalsynkresultat.INSTANCE.Lower(@resultat), ref _status)
     ));
 
     /// <summary>
@@ -147,21 +147,21 @@ public static partial class PelmelorCoreMethods
     /// value supplied by the caller, so the wrapper never reads a clock itself.
     /// </summary>
     public static uniffi.pelmelor_core.Malsynker ReferatmalsynkEtterRunde(uniffi.pelmelor_core.Malsynker @synker, uniffi.pelmelor_core.Malrunde @runde, long @naa) => FfiConverterTypeMalsynker.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionReferatmalsynkEtterRunde(FfiConverterTypeMalsynker.INSTANCE.Lower(@synker), FfiConverterTypeMalrunde.INSTANCE.Lower(@runde), FfiConverterInt64.INSTANCE.Lower(@naa), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_referatmalsynk_etter_runde(FfiConverterTypeMalsynker.INSTANCE.Lower(@synker), FfiConverterTypeMalrunde.INSTANCE.Lower(@runde), FfiConverterInt64.INSTANCE.Lower(@naa), ref _status)
     ));
 
     /// <summary>
     /// This returns a new Malsynker rather than clearing the passed one in place.
     /// </summary>
     public static uniffi.pelmelor_core.Malsynker ReferatmalsynkGlem(uniffi.pelmelor_core.Malsynker @synker) => FfiConverterTypeMalsynker.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionReferatmalsynkGlem(FfiConverterTypeMalsynker.INSTANCE.Lower(@synker), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_referatmalsynk_glem(FfiConverterTypeMalsynker.INSTANCE.Lower(@synker), ref _status)
     ));
 
     /// <summary>
     /// This produces a request body string from a single Egenmal.
     /// </summary>
     public static string ReferatmalsynkKropp(uniffi.pelmelor_core.Egenmal @mal) => FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionReferatmalsynkKropp(FfiConverterTypeEgenmal.INSTANCE.Lower(@mal), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_referatmalsynk_kropp(FfiConverterTypeEgenmal.INSTANCE.Lower(@mal), ref _status)
     ));
 
     /// <summary>
@@ -169,7 +169,7 @@ public static partial class PelmelorCoreMethods
     /// it twice with the same inputs cannot advance anything by itself.
     /// </summary>
     public static uniffi.pelmelor_core.Malneste ReferatmalsynkNeste(uniffi.pelmelor_core.Mallagerfil @fil, uniffi.pelmelor_core.Malrunde @runde) => FfiConverterTypeMalneste.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionReferatmalsynkNeste(FfiConverterTypeMallagerfil.INSTANCE.Lower(@fil), FfiConverterTypeMalrunde.INSTANCE.Lower(@runde), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_referatmalsynk_neste(FfiConverterTypeMallagerfil.INSTANCE.Lower(@fil), FfiConverterTypeMalrunde.INSTANCE.Lower(@runde), ref _status)
     ));
 
     /// <summary>
@@ -177,7 +177,7 @@ public static partial class PelmelorCoreMethods
     /// the caller's current time as a 64-bit value.
     /// </summary>
     public static uniffi.pelmelor_core.Malstart ReferatmalsynkSkalStarte(uniffi.pelmelor_core.Malsynker @synker, uniffi.pelmelor_core.Mallagerfil @fil, uniffi.pelmelor_core.Malsynkgrunn @grunn, long @naa) => FfiConverterTypeMalstart.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionReferatmalsynkSkalStarte(FfiConverterTypeMalsynker.INSTANCE.Lower(@synker), FfiConverterTypeMallagerfil.INSTANCE.Lower(@fil), FfiConverterTypeMalsynkgrunn.INSTANCE.Lower(@grunn), FfiConverterInt64.INSTANCE.Lower(@naa), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_referatmalsynk_skal_starte(FfiConverterTypeMalsynker.INSTANCE.Lower(@synker), FfiConverterTypeMallagerfil.INSTANCE.Lower(@fil), FfiConverterTypeMalsynkgrunn.INSTANCE.Lower(@grunn), FfiConverterInt64.INSTANCE.Lower(@naa), ref _status)
     ));
 
     /// <summary>
@@ -185,14 +185,14 @@ public static partial class PelmelorCoreMethods
     /// ReferatmalsynkStatus. A null result means no round is started.
     /// </summary>
     public static uniffi.pelmelor_core.Malrunde? ReferatmalsynkStart(uniffi.pelmelor_core.Mallagerfil @fil, uniffi.pelmelor_core.Malsynker @synker, string @konto, bool @sendFast) => FfiConverterOptionalTypeMalrunde.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionReferatmalsynkStart(FfiConverterTypeMallagerfil.INSTANCE.Lower(@fil), FfiConverterTypeMalsynker.INSTANCE.Lower(@synker), FfiConverterString.INSTANCE.Lower(@konto), FfiConverterBoolean.INSTANCE.Lower(@sendFast), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_referatmalsynk_start(FfiConverterTypeMallagerfil.INSTANCE.Lower(@fil), FfiConverterTypeMalsynker.INSTANCE.Lower(@synker), FfiConverterString.INSTANCE.Lower(@konto), FfiConverterBoolean.INSTANCE.Lower(@sendFast), ref _status)
     ));
 
     /// <summary>
     /// The argument order is synker, then fil.
     /// </summary>
     public static uniffi.pelmelor_core.Malsynkstatus ReferatmalsynkStatus(uniffi.pelmelor_core.Malsynker @synker, uniffi.pelmelor_core.Mallagerfil @fil) => FfiConverterTypeMalsynkstatus.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionReferatmalsynkStatus(FfiConverterTypeMalsynker.INSTANCE.Lower(@synker), FfiConverterTypeMallagerfil.INSTANCE.Lower(@fil), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_referatmalsynk_status(FfiConverterTypeMalsynker.INSTANCE.Lower(@synker), FfiConverterTypeMallagerfil.INSTANCE.Lower(@fil), ref _status)
     ));
 
     /// <summary>
@@ -200,7 +200,7 @@ public static partial class PelmelorCoreMethods
     /// uses for naa, and callers should compare in that same unit.
     /// </summary>
     public static long ReferatmalsynkStrupetid() => FfiConverterInt64.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionReferatmalsynkStrupetid(ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_referatmalsynk_strupetid(ref _status)
     ));
 
     /// <summary>
@@ -208,7 +208,7 @@ public static partial class PelmelorCoreMethods
     /// updated state comes back only inside the returned Malrundesvar.
     /// </summary>
     public static uniffi.pelmelor_core.Malrundesvar ReferatmalsynkSvar(uniffi.pelmelor_core.Mallagerfil @fil, uniffi.pelmelor_core.Malrunde @runde, uniffi.pelmelor_core.Malsvar @svar) => FfiConverterTypeMalrundesvar.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionReferatmalsynkSvar(FfiConverterTypeMallagerfil.INSTANCE.Lower(@fil), FfiConverterTypeMalrunde.INSTANCE.Lower(@runde), FfiConverterTypeMalsvar.INSTANCE.Lower(@svar), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_referatmalsynk_svar(FfiConverterTypeMallagerfil.INSTANCE.Lower(@fil), FfiConverterTypeMalrunde.INSTANCE.Lower(@runde), FfiConverterTypeMalsvar.INSTANCE.Lower(@svar), ref _status)
     ));
 
     /// <summary>
@@ -216,7 +216,7 @@ public static partial class PelmelorCoreMethods
     /// 0. HTTP status codes fit in ushort.
     /// </summary>
     public static uniffi.pelmelor_core.Malsvar ReferatmalsynkSvarFraHttp(uniffi.pelmelor_core.Malsteg @steg, ushort? @status, string @kropp) => FfiConverterTypeMalsvar.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionReferatmalsynkSvarFraHttp(FfiConverterTypeMalsteg.INSTANCE.Lower(@steg), FfiConverterOptionalUInt16.INSTANCE.Lower(@status), FfiConverterString.INSTANCE.Lower(@kropp), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_referatmalsynk_svar_fra_http(FfiConverterTypeMalsteg.INSTANCE.Lower(@steg), FfiConverterOptionalUInt16.INSTANCE.Lower(@status), FfiConverterString.INSTANCE.Lower(@kropp), ref _status)
     ));
 
     /// <summary>
@@ -224,11 +224,11 @@ public static partial class PelmelorCoreMethods
     /// of its own.
     /// </summary>
     public static double RundturKortbredde() => FfiConverterDouble.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionRundturKortbredde(ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_rundtur_kortbredde(ref _status)
     ));
 
     public static double RundturKorthoyde() => FfiConverterDouble.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionRundturKorthoyde(ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_rundtur_korthoyde(ref _status)
     ));
 
     /// <summary>
@@ -236,7 +236,7 @@ public static partial class PelmelorCoreMethods
     /// width and height. All are doubles, so a swap compiles unnoticed.
     /// </summary>
     public static uniffi.pelmelor_core.Punkt RundturPlassering(uniffi.pelmelor_core.Rute @hull, double @vinduBredde, double @vinduHoyde, double @bredde, double @hoyde) => FfiConverterTypePunkt.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionRundturPlassering(FfiConverterTypeRute.INSTANCE.Lower(@hull), FfiConverterDouble.INSTANCE.Lower(@vinduBredde), FfiConverterDouble.INSTANCE.Lower(@vinduHoyde), FfiConverterDouble.INSTANCE.Lower(@bredde), FfiConverterDouble.INSTANCE.Lower(@hoyde), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_rundtur_plassering(FfiConverterTypeRute.INSTANCE.Lower(@hull), FfiConverterDouble.INSTANCE.Lower(@vinduBredde), FfiConverterDouble.INSTANCE.Lower(@vinduHoyde), FfiConverterDouble.INSTANCE.Lower(@bredde), FfiConverterDouble.INSTANCE.Lower(@hoyde), ref _status)
     ));
 
     /// <summary>
@@ -244,7 +244,7 @@ public static partial class PelmelorCoreMethods
     /// keep the result.
     /// </summary>
     public static uniffi.pelmelor_core.Rundtursteg[] RundturSteg() => FfiConverterSequenceTypeRundtursteg.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionRundturSteg(ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_rundtur_steg(ref _status)
     ));
 
     /// <summary>
@@ -252,11 +252,11 @@ public static partial class PelmelorCoreMethods
     /// SporvaktStillhetsterskel happens natively.
     /// </summary>
     public static uniffi.pelmelor_core.Spordom SporvaktDom(long @rammerSkrevet, bool @skrivefeil, float @toppverdi) => FfiConverterTypeSpordom.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionSporvaktDom(FfiConverterInt64.INSTANCE.Lower(@rammerSkrevet), FfiConverterBoolean.INSTANCE.Lower(@skrivefeil), FfiConverterFloat.INSTANCE.Lower(@toppverdi), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_sporvakt_dom(FfiConverterInt64.INSTANCE.Lower(@rammerSkrevet), FfiConverterBoolean.INSTANCE.Lower(@skrivefeil), FfiConverterFloat.INSTANCE.Lower(@toppverdi), ref _status)
     ));
 
     public static bool SporvaktSkalVarsle(uniffi.pelmelor_core.Spordom @dom) => FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionSporvaktSkalVarsle(FfiConverterTypeSpordom.INSTANCE.Lower(@dom), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_sporvakt_skal_varsle(FfiConverterTypeSpordom.INSTANCE.Lower(@dom), ref _status)
     ));
 
     /// <summary>
@@ -264,7 +264,7 @@ public static partial class PelmelorCoreMethods
     /// SporvaktDom.
     /// </summary>
     public static float SporvaktStillhetsterskel() => FfiConverterFloat.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionSporvaktStillhetsterskel(ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_sporvakt_stillhetsterskel(ref _status)
     ));
 
     /// <summary>
@@ -272,22 +272,22 @@ public static partial class PelmelorCoreMethods
     /// where the native side chooses not to take a name from that dictionary.
     /// </summary>
     public static string TalereByggTalertranskript(uniffi.pelmelor_core.DiarisertSegment[] @segmenter, Dictionary<string, string> @navn, string @fallback) => FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionTalereByggTalertranskript(FfiConverterSequenceTypeDiarisertSegment.INSTANCE.Lower(@segmenter), FfiConverterDictionaryStringString.INSTANCE.Lower(@navn), FfiConverterString.INSTANCE.Lower(@fallback), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_talere_bygg_talertranskript(FfiConverterSequenceTypeDiarisertSegment.INSTANCE.Lower(@segmenter), FfiConverterDictionaryStringString.INSTANCE.Lower(@navn), FfiConverterString.INSTANCE.Lower(@fallback), ref _status)
     ));
 
     public static bool TalereErStandardnavn(string @navn) => FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionTalereErStandardnavn(FfiConverterString.INSTANCE.Lower(@navn), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_talere_er_standardnavn(FfiConverterString.INSTANCE.Lower(@navn), ref _status)
     ));
 
     public static string TalereFlatTekst(uniffi.pelmelor_core.DiarisertSegment[] @segmenter, Dictionary<string, string> @navn) => FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionTalereFlatTekst(FfiConverterSequenceTypeDiarisertSegment.INSTANCE.Lower(@segmenter), FfiConverterDictionaryStringString.INSTANCE.Lower(@navn), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_talere_flat_tekst(FfiConverterSequenceTypeDiarisertSegment.INSTANCE.Lower(@segmenter), FfiConverterDictionaryStringString.INSTANCE.Lower(@navn), ref _status)
     ));
 
     /// <summary>
     /// This takes one TalerSpor per track and returns a single flat segment array.
     /// </summary>
     public static uniffi.pelmelor_core.DiarisertSegment[] TalereFlett(uniffi.pelmelor_core.TalerSpor[] @perSpor) => FfiConverterSequenceTypeDiarisertSegment.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionTalereFlett(FfiConverterSequenceTypeTalerSpor.INSTANCE.Lower(@perSpor), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_talere_flett(FfiConverterSequenceTypeTalerSpor.INSTANCE.Lower(@perSpor), ref _status)
     ));
 
     /// <summary>
@@ -295,15 +295,15 @@ public static partial class PelmelorCoreMethods
     /// same type, their order is the only thing telling them apart.
     /// </summary>
     public static Dictionary<string, string> TalereFlettNavneforslag(Dictionary<string, string> @ferske, Dictionary<string, string> @leste, Dictionary<string, string> @forslag) => FfiConverterDictionaryStringString.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionTalereFlettNavneforslag(FfiConverterDictionaryStringString.INSTANCE.Lower(@ferske), FfiConverterDictionaryStringString.INSTANCE.Lower(@leste), FfiConverterDictionaryStringString.INSTANCE.Lower(@forslag), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_talere_flett_navneforslag(FfiConverterDictionaryStringString.INSTANCE.Lower(@ferske), FfiConverterDictionaryStringString.INSTANCE.Lower(@leste), FfiConverterDictionaryStringString.INSTANCE.Lower(@forslag), ref _status)
     ));
 
     /// <summary>
     /// maks is a uint, so a negative limit cannot be expressed. Every dictionary in lister is
     /// lowered as a separate entry.
     /// </summary>
-    public static string[] TalereSamleKjenteNavn(Dictionary<string, string>[] @lister, uint @maks) => FfiConverterSequenceString.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionTalereSamleKjenteNavn(FfiConverterSequenceDictionaryStringString.INSTANCE.Lower(@lister), FfiConverterUInt32.INSTANCE.Lower(@maks), ref _status)
+    public static string[] TalereSamleKjenteNavn(Dictionary<string, string>?[] @lister, uint @maks) => FfiConverterSequenceString.INSTANCE.Lift(_UniffiHelpers.RustCall(
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_talere_samle_kjente_navn(FfiConverterSequenceOptionalDictionaryStringString.INSTANCE.Lower(@lister), FfiConverterUInt32.INSTANCE.Lower(@maks), ref _status)
     ));
 
     /// <summary>
@@ -311,7 +311,7 @@ public static partial class PelmelorCoreMethods
     /// them compiles.
     /// </summary>
     public static Dictionary<string, string> TalereStandardnavn(string[] @mikNokler, string[] @systemNokler) => FfiConverterDictionaryStringString.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionTalereStandardnavn(FfiConverterSequenceString.INSTANCE.Lower(@mikNokler), FfiConverterSequenceString.INSTANCE.Lower(@systemNokler), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_talere_standardnavn(FfiConverterSequenceString.INSTANCE.Lower(@mikNokler), FfiConverterSequenceString.INSTANCE.Lower(@systemNokler), ref _status)
     ));
 
     /// <summary>
@@ -319,11 +319,11 @@ public static partial class PelmelorCoreMethods
     /// and is a separate native entry point.
     /// </summary>
     public static uniffi.pelmelor_core.DiarisertSegment[] TalereTilordne(uniffi.pelmelor_core.TekstSegment[] @tekst, uniffi.pelmelor_core.TalerSegment[] @talere) => FfiConverterSequenceTypeDiarisertSegment.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionTalereTilordne(FfiConverterSequenceTypeTekstSegment.INSTANCE.Lower(@tekst), FfiConverterSequenceTypeTalerSegment.INSTANCE.Lower(@talere), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_talere_tilordne(FfiConverterSequenceTypeTekstSegment.INSTANCE.Lower(@tekst), FfiConverterSequenceTypeTalerSegment.INSTANCE.Lower(@talere), ref _status)
     ));
 
     public static uniffi.pelmelor_core.DiarisertSegment[] TalereTilordnePerSetning(uniffi.pelmelor_core.TekstSegment[] @tekst, uniffi.pelmelor_core.TalerSegment[] @talere) => FfiConverterSequenceTypeDiarisertSegment.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionTalereTilordnePerSetning(FfiConverterSequenceTypeTekstSegment.INSTANCE.Lower(@tekst), FfiConverterSequenceTypeTalerSegment.INSTANCE.Lower(@talere), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_talere_tilordne_per_setning(FfiConverterSequenceTypeTekstSegment.INSTANCE.Lower(@tekst), FfiConverterSequenceTypeTalerSegment.INSTANCE.Lower(@talere), ref _status)
     ));
 
     /// <summary>
@@ -331,53 +331,53 @@ public static partial class PelmelorCoreMethods
     /// empty string.
     /// </summary>
     public static string? TalereVasketNavn(string @navn) => FfiConverterOptionalString.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionTalereVasketNavn(FfiConverterString.INSTANCE.Lower(@navn), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_talere_vasket_navn(FfiConverterString.INSTANCE.Lower(@navn), ref _status)
     ));
 
     /// <summary>
     /// This returns a count as ulong, computed natively, so it can differ from string.Length.
     /// </summary>
     public static ulong TekstAntallKlynger(string @s) => FfiConverterUInt64.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionTekstAntallKlynger(FfiConverterString.INSTANCE.Lower(@s), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_tekst_antall_klynger(FfiConverterString.INSTANCE.Lower(@s), ref _status)
     ));
 
     public static string TekstFjernTenking(string @tekst) => FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionTekstFjernTenking(FfiConverterString.INSTANCE.Lower(@tekst), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_tekst_fjern_tenking(FfiConverterString.INSTANCE.Lower(@tekst), ref _status)
     ));
 
     public static string TekstHentJsonObjekt(string @tekst) => FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionTekstHentJsonObjekt(FfiConverterString.INSTANCE.Lower(@tekst), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_tekst_hent_json_objekt(FfiConverterString.INSTANCE.Lower(@tekst), ref _status)
     ));
 
     /// <summary>
     /// maksTegn is a uint limit. A null result means no lead text was produced.
     /// </summary>
     public static string? TekstIngress(string @sammendrag, uint @maksTegn) => FfiConverterOptionalString.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionTekstIngress(FfiConverterString.INSTANCE.Lower(@sammendrag), FfiConverterUInt32.INSTANCE.Lower(@maksTegn), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_tekst_ingress(FfiConverterString.INSTANCE.Lower(@sammendrag), FfiConverterUInt32.INSTANCE.Lower(@maksTegn), ref _status)
     ));
 
     public static uniffi.pelmelor_core.MarkdownBlokk[] TekstParseMarkdown(string @markdown) => FfiConverterSequenceTypeMarkdownBlokk.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionTekstParseMarkdown(FfiConverterString.INSTANCE.Lower(@markdown), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_tekst_parse_markdown(FfiConverterString.INSTANCE.Lower(@markdown), ref _status)
     ));
 
     public static string TekstUtvid(string @tekst, uniffi.pelmelor_core.Snippet[] @snippets) => FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionTekstUtvid(FfiConverterString.INSTANCE.Lower(@tekst), FfiConverterSequenceTypeSnippet.INSTANCE.Lower(@snippets), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_tekst_utvid(FfiConverterString.INSTANCE.Lower(@tekst), FfiConverterSequenceTypeSnippet.INSTANCE.Lower(@snippets), ref _status)
     ));
 
     public static uniffi.pelmelor_core.Chattom TomtilstandChat(uniffi.pelmelor_core.Motestatus @status, bool @ingenTale, bool @transkriptTomt) => FfiConverterTypeChattom.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionTomtilstandChat(FfiConverterTypeMotestatus.INSTANCE.Lower(@status), FfiConverterBoolean.INSTANCE.Lower(@ingenTale), FfiConverterBoolean.INSTANCE.Lower(@transkriptTomt), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_tomtilstand_chat(FfiConverterTypeMotestatus.INSTANCE.Lower(@status), FfiConverterBoolean.INSTANCE.Lower(@ingenTale), FfiConverterBoolean.INSTANCE.Lower(@transkriptTomt), ref _status)
     ));
 
     public static uniffi.pelmelor_core.Innsiktstom TomtilstandInnsikt(uniffi.pelmelor_core.Motestatus @status, bool @ingenTale, bool @transkriptTomt, bool @henter) => FfiConverterTypeInnsiktstom.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionTomtilstandInnsikt(FfiConverterTypeMotestatus.INSTANCE.Lower(@status), FfiConverterBoolean.INSTANCE.Lower(@ingenTale), FfiConverterBoolean.INSTANCE.Lower(@transkriptTomt), FfiConverterBoolean.INSTANCE.Lower(@henter), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_tomtilstand_innsikt(FfiConverterTypeMotestatus.INSTANCE.Lower(@status), FfiConverterBoolean.INSTANCE.Lower(@ingenTale), FfiConverterBoolean.INSTANCE.Lower(@transkriptTomt), FfiConverterBoolean.INSTANCE.Lower(@henter), ref _status)
     ));
 
     public static bool TomtilstandKanSporre(uniffi.pelmelor_core.Chattom @dom) => FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionTomtilstandKanSporre(FfiConverterTypeChattom.INSTANCE.Lower(@dom), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_tomtilstand_kan_sporre(FfiConverterTypeChattom.INSTANCE.Lower(@dom), ref _status)
     ));
 
     public static uniffi.pelmelor_core.Sammendragstom TomtilstandSammendrag(uniffi.pelmelor_core.Motestatus @status, bool @ingenTale, bool @transkriptTomt, bool @lager, bool @forKort) => FfiConverterTypeSammendragstom.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionTomtilstandSammendrag(FfiConverterTypeMotestatus.INSTANCE.Lower(@status), FfiConverterBoolean.INSTANCE.Lower(@ingenTale), FfiConverterBoolean.INSTANCE.Lower(@transkriptTomt), FfiConverterBoolean.INSTANCE.Lower(@lager), FfiConverterBoolean.INSTANCE.Lower(@forKort), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_tomtilstand_sammendrag(FfiConverterTypeMotestatus.INSTANCE.Lower(@status), FfiConverterBoolean.INSTANCE.Lower(@ingenTale), FfiConverterBoolean.INSTANCE.Lower(@transkriptTomt), FfiConverterBoolean.INSTANCE.Lower(@lager), FfiConverterBoolean.INSTANCE.Lower(@forKort), ref _status)
     ));
 
     /// <summary>
@@ -385,7 +385,7 @@ public static partial class PelmelorCoreMethods
     /// input.
     /// </summary>
     public static string[] TranskriptDelOpp(string @transkript, uint @maksTegn) => FfiConverterSequenceString.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionTranskriptDelOpp(FfiConverterString.INSTANCE.Lower(@transkript), FfiConverterUInt32.INSTANCE.Lower(@maksTegn), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_transkript_del_opp(FfiConverterString.INSTANCE.Lower(@transkript), FfiConverterUInt32.INSTANCE.Lower(@maksTegn), ref _status)
     ));
 
     /// <summary>
@@ -393,43 +393,43 @@ public static partial class PelmelorCoreMethods
     /// array.
     /// </summary>
     public static uint? TranskriptSegmentVed(double @tid, double[] @starter) => FfiConverterOptionalUInt32.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionTranskriptSegmentVed(FfiConverterDouble.INSTANCE.Lower(@tid), FfiConverterSequenceDouble.INSTANCE.Lower(@starter), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_transkript_segment_ved(FfiConverterDouble.INSTANCE.Lower(@tid), FfiConverterSequenceDouble.INSTANCE.Lower(@starter), ref _status)
     ));
 
     public static string TranskriptSettSammen(uniffi.pelmelor_core.Transkriptbit[] @biter) => FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionTranskriptSettSammen(FfiConverterSequenceTypeTranskriptbit.INSTANCE.Lower(@biter), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_transkript_sett_sammen(FfiConverterSequenceTypeTranskriptbit.INSTANCE.Lower(@biter), ref _status)
     ));
 
     public static string TranskriptTidsstempel(double @sekunder) => FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionTranskriptTidsstempel(FfiConverterDouble.INSTANCE.Lower(@sekunder), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_transkript_tidsstempel(FfiConverterDouble.INSTANCE.Lower(@sekunder), ref _status)
     ));
 
     /// <summary>
     /// This returns indices into tekster as uint values. An empty array means there were no hits.
     /// </summary>
     public static uint[] TranskriptTreff(string[] @tekster, string @sok) => FfiConverterSequenceUInt32.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionTranskriptTreff(FfiConverterSequenceString.INSTANCE.Lower(@tekster), FfiConverterString.INSTANCE.Lower(@sok), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_transkript_treff(FfiConverterSequenceString.INSTANCE.Lower(@tekster), FfiConverterString.INSTANCE.Lower(@sok), ref _status)
     ));
 
     /// <summary>
     /// All four sizes are long. The order is width, height, then max width and max height.
     /// </summary>
     public static uniffi.pelmelor_core.Videomal VideoTilpasset(long @bredde, long @hoyde, long @maksBredde, long @maksHoyde) => FfiConverterTypeVideomal.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionVideoTilpasset(FfiConverterInt64.INSTANCE.Lower(@bredde), FfiConverterInt64.INSTANCE.Lower(@hoyde), FfiConverterInt64.INSTANCE.Lower(@maksBredde), FfiConverterInt64.INSTANCE.Lower(@maksHoyde), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_video_tilpasset(FfiConverterInt64.INSTANCE.Lower(@bredde), FfiConverterInt64.INSTANCE.Lower(@hoyde), FfiConverterInt64.INSTANCE.Lower(@maksBredde), FfiConverterInt64.INSTANCE.Lower(@maksHoyde), ref _status)
     ));
 
     /// <summary>
     /// This is the same as VideoTilpasset, except that the maximum size comes from the native side.
     /// </summary>
     public static uniffi.pelmelor_core.Videomal VideoTilpassetStandard(long @bredde, long @hoyde) => FfiConverterTypeVideomal.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionVideoTilpassetStandard(FfiConverterInt64.INSTANCE.Lower(@bredde), FfiConverterInt64.INSTANCE.Lower(@hoyde), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_video_tilpasset_standard(FfiConverterInt64.INSTANCE.Lower(@bredde), FfiConverterInt64.INSTANCE.Lower(@hoyde), ref _status)
     ));
 
     /// <summary>
     /// samplerate is a uint. The result is a frame count as ulong.
     /// </summary>
     public static ulong YtringBeholdtInnledning(uint @samplerate) => FfiConverterUInt64.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionYtringBeholdtInnledning(FfiConverterUInt32.INSTANCE.Lower(@samplerate), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_ytring_beholdt_innledning(FfiConverterUInt32.INSTANCE.Lower(@samplerate), ref _status)
     ));
 
     /// <summary>
@@ -437,22 +437,22 @@ public static partial class PelmelorCoreMethods
     /// native side.
     /// </summary>
     public static ulong YtringHaleSomKappes(ulong @ytringRammer, ulong @stilleRammer, uint @samplerate) => FfiConverterUInt64.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionYtringHaleSomKappes(FfiConverterUInt64.INSTANCE.Lower(@ytringRammer), FfiConverterUInt64.INSTANCE.Lower(@stilleRammer), FfiConverterUInt32.INSTANCE.Lower(@samplerate), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_ytring_hale_som_kappes(FfiConverterUInt64.INSTANCE.Lower(@ytringRammer), FfiConverterUInt64.INSTANCE.Lower(@stilleRammer), FfiConverterUInt32.INSTANCE.Lower(@samplerate), ref _status)
     ));
 
     public static double YtringMinsteYtring() => FfiConverterDouble.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionYtringMinsteYtring(ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_ytring_minste_ytring(ref _status)
     ));
 
     /// <summary>
     /// The length and the silence duration are both in seconds as doubles, length first.
     /// </summary>
     public static bool YtringSkalAvslutte(double @ytringslengdeSek, double @stillhetSek) => FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionYtringSkalAvslutte(FfiConverterDouble.INSTANCE.Lower(@ytringslengdeSek), FfiConverterDouble.INSTANCE.Lower(@stillhetSek), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_ytring_skal_avslutte(FfiConverterDouble.INSTANCE.Lower(@ytringslengdeSek), FfiConverterDouble.INSTANCE.Lower(@stillhetSek), ref _status)
     ));
 
     public static float YtringStoygulvStart() => FfiConverterFloat.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionYtringStoygulvStart(ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_ytring_stoygulv_start(ref _status)
     ));
 
     /// <summary>
@@ -460,6 +460,6 @@ public static partial class PelmelorCoreMethods
     /// is lowered as a float array.
     /// </summary>
     public static uniffi.pelmelor_core.Vadsvar YtringVadSteg(float @stoygulv, float[] @rammer) => FfiConverterTypeVadsvar.INSTANCE.Lift(_UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) => NativeMethods.UniffiFnFunctionYtringVadSteg(FfiConverterFloat.INSTANCE.Lower(@stoygulv), FfiConverterSequenceFloat.INSTANCE.Lower(@rammer), ref _status)
+        (ref UniffiRustCallStatus _status) => _UniFFILib.uniffi_pelmelor_core_fn_func_ytring_vad_steg(FfiConverterFloat.INSTANCE.Lower(@stoygulv), FfiConverterSequenceFloat.INSTANCE.Lower(@rammer), ref _status)
     ));
 }

@@ -22,297 +22,297 @@ public static partial class PelmelorCoreMethods
     /// lifts the return value back into a managed type.
     /// </summary>
     public static long IphoneReferatbudsjettNotatmaal(long ordPerBit) =>
-        FfiConverterInt64.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_referatbudsjett_notatmaal(FfiConverterInt64.INSTANCE.Lower(ordPerBit), ref status)));
+        FfiConverterInt64.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_referatbudsjett_notatmaal(FfiConverterInt64.INSTANCE.Lower(ordPerBit), ref status)));
 
     /// <summary>
     /// The three arguments are lowered in the order instruction, text, limit. Two of them are
     /// strings, so swapping them would still compile.
     /// </summary>
     public static long IphoneReferatbudsjettSvartak(string instruksjon, string tekst, long mest) =>
-        FfiConverterInt64.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_referatbudsjett_svartak(FfiConverterString.INSTANCE.Lower(instruksjon), FfiConverterString.INSTANCE.Lower(tekst), FfiConverterInt64.INSTANCE.Lower(mest), ref status)));
+        FfiConverterInt64.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_referatbudsjett_svartak(FfiConverterString.INSTANCE.Lower(instruksjon), FfiConverterString.INSTANCE.Lower(tekst), FfiConverterInt64.INSTANCE.Lower(mest), ref status)));
 
     public static long IphoneReferatbudsjettTokenanslag(string tekst) =>
-        FfiConverterInt64.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_referatbudsjett_tokenanslag(FfiConverterString.INSTANCE.Lower(tekst), ref status)));
+        FfiConverterInt64.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_referatbudsjett_tokenanslag(FfiConverterString.INSTANCE.Lower(tekst), ref status)));
 
     /// <summary>
     /// The string is lowered before tak. A failed native call surfaces through RustCall rather than
     /// returning false.
     /// </summary>
     public static bool IphoneReferatbudsjettTraffTaket(string svar, long tak) =>
-        FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_referatbudsjett_traff_taket(FfiConverterString.INSTANCE.Lower(svar), FfiConverterInt64.INSTANCE.Lower(tak), ref status)));
+        FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_referatbudsjett_traff_taket(FfiConverterString.INSTANCE.Lower(svar), FfiConverterInt64.INSTANCE.Lower(tak), ref status)));
 
     public static long IphoneReferatbudsjettTrimgrense(long notatmaal) =>
-        FfiConverterInt64.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_referatbudsjett_trimgrense(FfiConverterInt64.INSTANCE.Lower(notatmaal), ref status)));
+        FfiConverterInt64.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_referatbudsjett_trimgrense(FfiConverterInt64.INSTANCE.Lower(notatmaal), ref status)));
 
     public static string[] IphoneReferatformatDelOpp(string tekst, long maksOrd) =>
-        FfiConverterSequenceString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_referatformat_del_opp(FfiConverterString.INSTANCE.Lower(tekst), FfiConverterInt64.INSTANCE.Lower(maksOrd), ref status)));
+        FfiConverterSequenceString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_referatformat_del_opp(FfiConverterString.INSTANCE.Lower(tekst), FfiConverterInt64.INSTANCE.Lower(maksOrd), ref status)));
 
     public static string IphoneReferatformatJevntUtvalg(string tekst, long maksOrd) =>
-        FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_referatformat_jevnt_utvalg(FfiConverterString.INSTANCE.Lower(tekst), FfiConverterInt64.INSTANCE.Lower(maksOrd), ref status)));
+        FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_referatformat_jevnt_utvalg(FfiConverterString.INSTANCE.Lower(tekst), FfiConverterInt64.INSTANCE.Lower(maksOrd), ref status)));
 
     /// <summary>
     /// The count is returned as ulong. Callers storing it in an int or long must guard against
     /// overflow.
     /// </summary>
     public static ulong IphoneReferatformatOrdtelling(string tekst) =>
-        FfiConverterUInt64.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_referatformat_ordtelling(FfiConverterString.INSTANCE.Lower(tekst), ref status)));
+        FfiConverterUInt64.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_referatformat_ordtelling(FfiConverterString.INSTANCE.Lower(tekst), ref status)));
 
     public static string IphoneReferatformatReparerFormat(string tekst) =>
-        FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_referatformat_reparer_format(FfiConverterString.INSTANCE.Lower(tekst), ref status)));
+        FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_referatformat_reparer_format(FfiConverterString.INSTANCE.Lower(tekst), ref status)));
 
     /// <summary>
     /// lost is lowered with the Lostmal converter, whose name casing differs from the LostMal type.
     /// This has to stay as it is to match the generated converter.
     /// </summary>
     public static string IphoneReferatformatReparerFormatFor(string tekst, LostMal lost) =>
-        FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_referatformat_reparer_format_for(FfiConverterString.INSTANCE.Lower(tekst), FfiConverterTypeLostmal.INSTANCE.Lower(lost), ref status)));
+        FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_referatformat_reparer_format_for(FfiConverterString.INSTANCE.Lower(tekst), FfiConverterTypeLostMal.INSTANCE.Lower(lost), ref status)));
 
     public static string IphoneReferatformatUtenTankeblokker(string tekst) =>
-        FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_referatformat_uten_tankeblokker(FfiConverterString.INSTANCE.Lower(tekst), ref status)));
+        FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_referatformat_uten_tankeblokker(FfiConverterString.INSTANCE.Lower(tekst), ref status)));
 
     public static string IphoneReferatformatUtenTankestreker(string linje) =>
-        FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_referatformat_uten_tankestreker(FfiConverterString.INSTANCE.Lower(linje), ref status)));
+        FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_referatformat_uten_tankestreker(FfiConverterString.INSTANCE.Lower(linje), ref status)));
 
     public static Referatvalidering IphoneReferatformatValidert(string svar, string instruksjon) =>
-        FfiConverterTypeReferatvalidering.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_referatformat_validert(FfiConverterString.INSTANCE.Lower(svar), FfiConverterString.INSTANCE.Lower(instruksjon), ref status)));
+        FfiConverterTypeReferatvalidering.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_referatformat_validert(FfiConverterString.INSTANCE.Lower(svar), FfiConverterString.INSTANCE.Lower(instruksjon), ref status)));
 
     /// <summary>
     /// This is the same call as IphoneReferatformatValidert with an extra LostMal argument appended
     /// last.
     /// </summary>
     public static Referatvalidering IphoneReferatformatValidertFor(string svar, string instruksjon, LostMal lost) =>
-        FfiConverterTypeReferatvalidering.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_referatformat_validert_for(FfiConverterString.INSTANCE.Lower(svar), FfiConverterString.INSTANCE.Lower(instruksjon), FfiConverterTypeLostmal.INSTANCE.Lower(lost), ref status)));
+        FfiConverterTypeReferatvalidering.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_referatformat_validert_for(FfiConverterString.INSTANCE.Lower(svar), FfiConverterString.INSTANCE.Lower(instruksjon), FfiConverterTypeLostMal.INSTANCE.Lower(lost), ref status)));
 
     public static string IphoneReferatspraakvaktBrodtekst(string markdown) =>
-        FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_referatspraakvakt_brodtekst(FfiConverterString.INSTANCE.Lower(markdown), ref status)));
+        FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_referatspraakvakt_brodtekst(FfiConverterString.INSTANCE.Lower(markdown), ref status)));
 
     /// <summary>
     /// Three arguments of which the first two are strings. Their order is significant and is not
     /// checked by the compiler.
     /// </summary>
     public static Spraakdom IphoneReferatspraakvaktDom(string referat, string forventet, Spraakdetektor detektor) =>
-        FfiConverterTypeSpraakdom.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_referatspraakvakt_dom(FfiConverterString.INSTANCE.Lower(referat), FfiConverterString.INSTANCE.Lower(forventet), FfiConverterTypeSpraakdetektor.INSTANCE.Lower(detektor), ref status)));
+        FfiConverterTypeSpraakdom.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_referatspraakvakt_dom(FfiConverterString.INSTANCE.Lower(referat), FfiConverterString.INSTANCE.Lower(forventet), FfiConverterTypeSpraakdetektor.INSTANCE.Lower(detektor), ref status)));
 
     public static Vaktvalg IphoneReferatspraakvaktEtterAndre(string fasit, string andre, Spraakdetektor detektor) =>
-        FfiConverterTypeVaktvalg.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_referatspraakvakt_etter_andre(FfiConverterString.INSTANCE.Lower(fasit), FfiConverterString.INSTANCE.Lower(andre), FfiConverterTypeSpraakdetektor.INSTANCE.Lower(detektor), ref status)));
+        FfiConverterTypeVaktvalg.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_referatspraakvakt_etter_andre(FfiConverterString.INSTANCE.Lower(fasit), FfiConverterString.INSTANCE.Lower(andre), FfiConverterTypeSpraakdetektor.INSTANCE.Lower(detektor), ref status)));
 
     /// <summary>
     /// There are three string arguments before the detector. Swapping any two still compiles.
     /// </summary>
     public static Vaktsteg IphoneReferatspraakvaktEtterForste(string bestilt, string transkript, string forste, Spraakdetektor detektor) =>
-        FfiConverterTypeVaktsteg.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_referatspraakvakt_etter_forste(FfiConverterString.INSTANCE.Lower(bestilt), FfiConverterString.INSTANCE.Lower(transkript), FfiConverterString.INSTANCE.Lower(forste), FfiConverterTypeSpraakdetektor.INSTANCE.Lower(detektor), ref status)));
+        FfiConverterTypeVaktsteg.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_referatspraakvakt_etter_forste(FfiConverterString.INSTANCE.Lower(bestilt), FfiConverterString.INSTANCE.Lower(transkript), FfiConverterString.INSTANCE.Lower(forste), FfiConverterTypeSpraakdetektor.INSTANCE.Lower(detektor), ref status)));
 
     /// <summary>
     /// This matches IphoneReferatspraakvaktEtterForste, with the bool egen lowered last.
     /// </summary>
     public static Vaktsteg IphoneReferatspraakvaktEtterForsteFor(string bestilt, string transkript, string forste, Spraakdetektor detektor, bool egen) =>
-        FfiConverterTypeVaktsteg.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_referatspraakvakt_etter_forste_for(FfiConverterString.INSTANCE.Lower(bestilt), FfiConverterString.INSTANCE.Lower(transkript), FfiConverterString.INSTANCE.Lower(forste), FfiConverterTypeSpraakdetektor.INSTANCE.Lower(detektor), FfiConverterBoolean.INSTANCE.Lower(egen), ref status)));
+        FfiConverterTypeVaktsteg.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_referatspraakvakt_etter_forste_for(FfiConverterString.INSTANCE.Lower(bestilt), FfiConverterString.INSTANCE.Lower(transkript), FfiConverterString.INSTANCE.Lower(forste), FfiConverterTypeSpraakdetektor.INSTANCE.Lower(detektor), FfiConverterBoolean.INSTANCE.Lower(egen), ref status)));
 
     /// <summary>
     /// The optional string converter maps an absent native value to null. Callers must handle null
     /// separately from an empty string.
     /// </summary>
     public static string? IphoneReferatspraakvaktFasit(string bestilt, string transkript, Spraakdetektor detektor) =>
-        FfiConverterOptionalString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_referatspraakvakt_fasit(FfiConverterString.INSTANCE.Lower(bestilt), FfiConverterString.INSTANCE.Lower(transkript), FfiConverterTypeSpraakdetektor.INSTANCE.Lower(detektor), ref status)));
+        FfiConverterOptionalString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_referatspraakvakt_fasit(FfiConverterString.INSTANCE.Lower(bestilt), FfiConverterString.INSTANCE.Lower(transkript), FfiConverterTypeSpraakdetektor.INSTANCE.Lower(detektor), ref status)));
 
     public static string IphoneReferatspraakvaktKjerne(string kode) =>
-        FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_referatspraakvakt_kjerne(FfiConverterString.INSTANCE.Lower(kode), ref status)));
+        FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_referatspraakvakt_kjerne(FfiConverterString.INSTANCE.Lower(kode), ref status)));
 
     /// <summary>
     /// snittLogprob is nullable and goes through the optional float converter, while noSpeech is
     /// always sent.
     /// </summary>
     public static bool IphoneSegmentvaktErIkkeTale(string tekst, float noSpeech, float? snittLogprob) =>
-        FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_segmentvakt_er_ikke_tale(FfiConverterString.INSTANCE.Lower(tekst), FfiConverterFloat.INSTANCE.Lower(noSpeech), FfiConverterOptionalFloat.INSTANCE.Lower(snittLogprob), ref status)));
+        FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_segmentvakt_er_ikke_tale(FfiConverterString.INSTANCE.Lower(tekst), FfiConverterFloat.INSTANCE.Lower(noSpeech), FfiConverterOptionalFloat.INSTANCE.Lower(snittLogprob), ref status)));
 
     public static bool IphoneSegmentvaktErIkkeTaleMarkor(string tekst) =>
-        FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_segmentvakt_er_ikke_tale_markor(FfiConverterString.INSTANCE.Lower(tekst), ref status)));
+        FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_segmentvakt_er_ikke_tale_markor(FfiConverterString.INSTANCE.Lower(tekst), ref status)));
 
     public static string IphoneSegmentvaktNormaliser(string tekst) =>
-        FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_segmentvakt_normaliser(FfiConverterString.INSTANCE.Lower(tekst), ref status)));
+        FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_segmentvakt_normaliser(FfiConverterString.INSTANCE.Lower(tekst), ref status)));
 
     /// <summary>
     /// The returned values are unsigned 32-bit, so callers indexing C# arrays must convert them to
     /// int.
     /// </summary>
     public static uint[] IphoneSegmentvaktRepetisjonsindekser(Tidsstemplet[] segmenter) =>
-        FfiConverterSequenceUInt32.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_segmentvakt_repetisjonsindekser(FfiConverterSequenceTypeTidsstemplet.INSTANCE.Lower(segmenter), ref status)));
+        FfiConverterSequenceUInt32.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_segmentvakt_repetisjonsindekser(FfiConverterSequenceTypeTidsstemplet.INSTANCE.Lower(segmenter), ref status)));
 
     public static IphoneSegment[] IphoneSegmentvaktUtenRepetisjoner(IphoneSegment[] segmenter) =>
-        FfiConverterSequenceTypeIphoneSegment.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_segmentvakt_uten_repetisjoner(FfiConverterSequenceTypeIphoneSegment.INSTANCE.Lower(segmenter), ref status)));
+        FfiConverterSequenceTypeIphoneSegment.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_segmentvakt_uten_repetisjoner(FfiConverterSequenceTypeIphoneSegment.INSTANCE.Lower(segmenter), ref status)));
 
     /// <summary>
     /// frames is copied through the float sequence converter. vindu is a long.
     /// </summary>
     public static bool IphoneStillhetsvaktErNaerStille(float[] frames, float terskel, long vindu) =>
-        FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_stillhetsvakt_er_naer_stille(FfiConverterSequenceFloat.INSTANCE.Lower(frames), FfiConverterFloat.INSTANCE.Lower(terskel), FfiConverterInt64.INSTANCE.Lower(vindu), ref status)));
+        FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_stillhetsvakt_er_naer_stille(FfiConverterSequenceFloat.INSTANCE.Lower(frames), FfiConverterFloat.INSTANCE.Lower(terskel), FfiConverterInt64.INSTANCE.Lower(vindu), ref status)));
 
     /// <summary>
     /// This takes no arguments, so the only input is the status used for error reporting.
     /// </summary>
     public static Stillhetsgrenser IphoneStillhetsvaktGrenser() =>
-        FfiConverterTypeStillhetsgrenser.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_stillhetsvakt_grenser(ref status)));
+        FfiConverterTypeStillhetsgrenser.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_stillhetsvakt_grenser(ref status)));
 
     public static float IphoneStillhetsvaktRms(float[] frames) =>
-        FfiConverterFloat.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_stillhetsvakt_rms(FfiConverterSequenceFloat.INSTANCE.Lower(frames), ref status)));
+        FfiConverterFloat.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_stillhetsvakt_rms(FfiConverterSequenceFloat.INSTANCE.Lower(frames), ref status)));
 
     /// <summary>
     /// The dictionary is lowered through the map converter. Entry order in a C# Dictionary is not
     /// something callers can rely on for any ordering.
     /// </summary>
     public static string IphoneTalereBygg(IphoneSegment[] segmenter, Dictionary<string, string> navn, string fallback) =>
-        FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_talere_bygg(FfiConverterSequenceTypeIphoneSegment.INSTANCE.Lower(segmenter), FfiConverterMapStringString.INSTANCE.Lower(navn), FfiConverterString.INSTANCE.Lower(fallback), ref status)));
+        FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_talere_bygg(FfiConverterSequenceTypeIphoneSegment.INSTANCE.Lower(segmenter), FfiConverterDictionaryStringString.INSTANCE.Lower(navn), FfiConverterString.INSTANCE.Lower(fallback), ref status)));
 
     /// <summary>
     /// Both arrays are lowered before the call. The returned array is a new lift, not the input.
     /// </summary>
     public static Retting[] IphoneTalereFlyttRettinger(Retting[] rettinger, TalerDel[] deler) =>
-        FfiConverterSequenceTypeRetting.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_talere_flytt_rettinger(FfiConverterSequenceTypeRetting.INSTANCE.Lower(rettinger), FfiConverterSequenceTypeTalerDel.INSTANCE.Lower(deler), ref status)));
+        FfiConverterSequenceTypeRetting.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_talere_flytt_rettinger(FfiConverterSequenceTypeRetting.INSTANCE.Lower(rettinger), FfiConverterSequenceTypeTalerDel.INSTANCE.Lower(deler), ref status)));
 
     /// <summary>
     /// Each element of the result may be null. The array length is whatever the native side
     /// returns, so callers should not assume it matches segmenter.
     /// </summary>
     public static string?[] IphoneTalereNavnPerSegment(IphoneSegment[] segmenter, Dictionary<string, string> navn, string talermal) =>
-        FfiConverterSequenceOptionalString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_talere_navn_per_segment(FfiConverterSequenceTypeIphoneSegment.INSTANCE.Lower(segmenter), FfiConverterMapStringString.INSTANCE.Lower(navn), FfiConverterString.INSTANCE.Lower(talermal), ref status)));
+        FfiConverterSequenceOptionalString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_talere_navn_per_segment(FfiConverterSequenceTypeIphoneSegment.INSTANCE.Lower(segmenter), FfiConverterDictionaryStringString.INSTANCE.Lower(navn), FfiConverterString.INSTANCE.Lower(talermal), ref status)));
 
     public static string IphoneTalereRegel() =>
-        FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_talere_regel(ref status)));
+        FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_talere_regel(ref status)));
 
     /// <summary>
     /// Like IphoneTalereNavnPerSegment, entries may be null, and the length comes from the native
     /// result.
     /// </summary>
     public static string?[] IphoneTalereTalerlinjer(IphoneSegment[] segmenter, Dictionary<string, string> navn, string talermal) =>
-        FfiConverterSequenceOptionalString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_talere_talerlinjer(FfiConverterSequenceTypeIphoneSegment.INSTANCE.Lower(segmenter), FfiConverterMapStringString.INSTANCE.Lower(navn), FfiConverterString.INSTANCE.Lower(talermal), ref status)));
+        FfiConverterSequenceOptionalString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_talere_talerlinjer(FfiConverterSequenceTypeIphoneSegment.INSTANCE.Lower(segmenter), FfiConverterDictionaryStringString.INSTANCE.Lower(navn), FfiConverterString.INSTANCE.Lower(talermal), ref status)));
 
     /// <summary>
     /// The result is a new array lifted from native data. The input segments are not updated in
     /// place.
     /// </summary>
     public static IphoneSegment[] IphoneTalereTilordne(IphoneSegment[] segmenter, Talerintervall[] intervaller) =>
-        FfiConverterSequenceTypeIphoneSegment.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_talere_tilordne(FfiConverterSequenceTypeIphoneSegment.INSTANCE.Lower(segmenter), FfiConverterSequenceTypeTalerintervall.INSTANCE.Lower(intervaller), ref status)));
+        FfiConverterSequenceTypeIphoneSegment.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_talere_tilordne(FfiConverterSequenceTypeIphoneSegment.INSTANCE.Lower(segmenter), FfiConverterSequenceTypeTalerintervall.INSTANCE.Lower(intervaller), ref status)));
 
     public static IphoneSegment[] IphoneTalereTilordnePerSetning(IphoneSegment[] segmenter, Talerintervall[] intervaller) =>
-        FfiConverterSequenceTypeIphoneSegment.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_talere_tilordne_per_setning(FfiConverterSequenceTypeIphoneSegment.INSTANCE.Lower(segmenter), FfiConverterSequenceTypeTalerintervall.INSTANCE.Lower(intervaller), ref status)));
+        FfiConverterSequenceTypeIphoneSegment.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_talere_tilordne_per_setning(FfiConverterSequenceTypeIphoneSegment.INSTANCE.Lower(segmenter), FfiConverterSequenceTypeTalerintervall.INSTANCE.Lower(intervaller), ref status)));
 
     /// <summary>
     /// This returns TalerDel entries rather than segments. Its output has the type that
     /// IphoneTalereFlyttRettinger accepts.
     /// </summary>
     public static TalerDel[] IphoneTalereTilordnePerSetningMedOpphav(IphoneSegment[] segmenter, Talerintervall[] intervaller) =>
-        FfiConverterSequenceTypeTalerDel.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_talere_tilordne_per_setning_med_opphav(FfiConverterSequenceTypeIphoneSegment.INSTANCE.Lower(segmenter), FfiConverterSequenceTypeTalerintervall.INSTANCE.Lower(intervaller), ref status)));
+        FfiConverterSequenceTypeTalerDel.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_talere_tilordne_per_setning_med_opphav(FfiConverterSequenceTypeIphoneSegment.INSTANCE.Lower(segmenter), FfiConverterSequenceTypeTalerintervall.INSTANCE.Lower(intervaller), ref status)));
 
     /// <summary>
     /// spraak may be null. It is lowered as an absent optional, not as an empty string.
     /// </summary>
     public static bool IphoneTallvaktGjelder(string? spraak) =>
-        FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_tallvakt_gjelder(FfiConverterOptionalString.INSTANCE.Lower(spraak), ref status)));
+        FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_tallvakt_gjelder(FfiConverterOptionalString.INSTANCE.Lower(spraak), ref status)));
 
     public static bool IphoneTallvaktHarInnhold(string referat) =>
-        FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_tallvakt_har_innhold(FfiConverterString.INSTANCE.Lower(referat), ref status)));
+        FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_tallvakt_har_innhold(FfiConverterString.INSTANCE.Lower(referat), ref status)));
 
     public static IphoneTallvaktSvar IphoneTallvaktVasket(string referat, string transkript) =>
-        FfiConverterTypeIphoneTallvaktSvar.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_tallvakt_vasket(FfiConverterString.INSTANCE.Lower(referat), FfiConverterString.INSTANCE.Lower(transkript), ref status)));
+        FfiConverterTypeIphoneTallvaktSvar.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_tallvakt_vasket(FfiConverterString.INSTANCE.Lower(referat), FfiConverterString.INSTANCE.Lower(transkript), ref status)));
 
     public static string IphoneTekstpussInstruks(Tekstpussstil stil) =>
-        FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_tekstpuss_instruks(FfiConverterTypeTekstpussstil.INSTANCE.Lower(stil), ref status)));
+        FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_tekstpuss_instruks(FfiConverterTypeTekstpussstil.INSTANCE.Lower(stil), ref status)));
 
     public static Tekstpussstil IphoneTekstpussStil(string knapp) =>
-        FfiConverterTypeTekstpussstil.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_tekstpuss_stil(FfiConverterString.INSTANCE.Lower(knapp), ref status)));
+        FfiConverterTypeTekstpussstil.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_tekstpuss_stil(FfiConverterString.INSTANCE.Lower(knapp), ref status)));
 
     /// <summary>
     /// The result is nullable. Null means the native call found no index for this position, which a
     /// caller must not treat as index 0.
     /// </summary>
     public static uint? IphoneTranskriptAktivtOrd(OrdTiming[] ord, double posisjon) =>
-        FfiConverterOptionalUInt32.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_transkript_aktivt_ord(FfiConverterSequenceTypeOrdtiming.INSTANCE.Lower(ord), FfiConverterDouble.INSTANCE.Lower(posisjon), ref status)));
+        FfiConverterOptionalUInt32.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_transkript_aktivt_ord(FfiConverterSequenceTypeOrdTiming.INSTANCE.Lower(ord), FfiConverterDouble.INSTANCE.Lower(posisjon), ref status)));
 
     /// <summary>
     /// This has the same nullable index rule as IphoneTranskriptAktivtOrd. The starts array is
     /// copied into native memory for the call, so later edits to the array do not affect this call.
     /// </summary>
     public static uint? IphoneTranskriptAktivtSegment(double[] starter, double posisjon) =>
-        FfiConverterOptionalUInt32.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_transkript_aktivt_segment(FfiConverterSequenceDouble.INSTANCE.Lower(starter), FfiConverterDouble.INSTANCE.Lower(posisjon), ref status)));
+        FfiConverterOptionalUInt32.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_transkript_aktivt_segment(FfiConverterSequenceDouble.INSTANCE.Lower(starter), FfiConverterDouble.INSTANCE.Lower(posisjon), ref status)));
 
     public static string IphoneTranskriptFlatTekst(string[] tekster) =>
-        FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_transkript_flat_tekst(FfiConverterSequenceString.INSTANCE.Lower(tekster), ref status)));
+        FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_transkript_flat_tekst(FfiConverterSequenceString.INSTANCE.Lower(tekster), ref status)));
 
     public static IphoneSegment IphoneTranskriptMedReparerteOrd(IphoneSegment segment) =>
-        FfiConverterTypeIphoneSegment.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_transkript_med_reparerte_ord(FfiConverterTypeIphoneSegment.INSTANCE.Lower(segment), ref status)));
+        FfiConverterTypeIphoneSegment.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_transkript_med_reparerte_ord(FfiConverterTypeIphoneSegment.INSTANCE.Lower(segment), ref status)));
 
     public static string IphoneTranskriptTidsstempel(double sekunder) =>
-        FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_transkript_tidsstempel(FfiConverterDouble.INSTANCE.Lower(sekunder), ref status)));
+        FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_transkript_tidsstempel(FfiConverterDouble.INSTANCE.Lower(sekunder), ref status)));
 
     /// <summary>
     /// The hits come back as uint. Convert them before using them as int indexes into tekster.
     /// </summary>
     public static uint[] IphoneTranskriptTreff(string[] tekster, string sok) =>
-        FfiConverterSequenceUInt32.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_iphone_transkript_treff(FfiConverterSequenceString.INSTANCE.Lower(tekster), FfiConverterString.INSTANCE.Lower(sok), ref status)));
+        FfiConverterSequenceUInt32.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_transkript_treff(FfiConverterSequenceString.INSTANCE.Lower(tekster), FfiConverterString.INSTANCE.Lower(sok), ref status)));
 
     public static bool KalenderArbeidstidDekker(Arbeidstid arbeidstid, byte time, byte ukedag) =>
-        FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_kalender_arbeidstid_dekker(FfiConverterTypeArbeidstid.INSTANCE.Lower(arbeidstid), FfiConverterUInt8.INSTANCE.Lower(time), FfiConverterUInt8.INSTANCE.Lower(ukedag), ref status)));
+        FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_kalender_arbeidstid_dekker(FfiConverterTypeArbeidstid.INSTANCE.Lower(arbeidstid), FfiConverterUInt8.INSTANCE.Lower(time), FfiConverterUInt8.INSTANCE.Lower(ukedag), ref status)));
 
     /// <summary>
     /// These hours are int, but KalenderArbeidstidDekker takes byte hours. A value that fits here
     /// may not fit there, so callers converting between the two must keep within 0 to 255.
     /// </summary>
     public static Arbeidstid KalenderArbeidstidNy(int fraTime, int tilTime, bool bareUkedager) =>
-        FfiConverterTypeArbeidstid.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_kalender_arbeidstid_ny(FfiConverterInt32.INSTANCE.Lower(fraTime), FfiConverterInt32.INSTANCE.Lower(tilTime), FfiConverterBoolean.INSTANCE.Lower(bareUkedager), ref status)));
+        FfiConverterTypeArbeidstid.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_kalender_arbeidstid_ny(FfiConverterInt32.INSTANCE.Lower(fraTime), FfiConverterInt32.INSTANCE.Lower(tilTime), FfiConverterBoolean.INSTANCE.Lower(bareUkedager), ref status)));
 
     public static Arbeidstid KalenderArbeidstidStandard() =>
-        FfiConverterTypeArbeidstid.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_kalender_arbeidstid_standard(ref status)));
+        FfiConverterTypeArbeidstid.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_kalender_arbeidstid_standard(ref status)));
 
     /// <summary>
     /// time and ukedag are bytes, so values outside 0 to 255 cannot be passed at all. Any check on
@@ -320,51 +320,51 @@ public static partial class PelmelorCoreMethods
     /// order and must stay in step with the native function.
     /// </summary>
     public static bool KalenderSkalTasOpp(byte time, byte ukedag, bool harAndreDeltakere, Opptaksoverstyring overstyring, bool hovedbryter, Arbeidstid arbeidstid) =>
-        FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_kalender_skal_tas_opp(FfiConverterUInt8.INSTANCE.Lower(time), FfiConverterUInt8.INSTANCE.Lower(ukedag), FfiConverterBoolean.INSTANCE.Lower(harAndreDeltakere), FfiConverterTypeOpptaksoverstyring.INSTANCE.Lower(overstyring), FfiConverterBoolean.INSTANCE.Lower(hovedbryter), FfiConverterTypeArbeidstid.INSTANCE.Lower(arbeidstid), ref status)));
+        FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_kalender_skal_tas_opp(FfiConverterUInt8.INSTANCE.Lower(time), FfiConverterUInt8.INSTANCE.Lower(ukedag), FfiConverterBoolean.INSTANCE.Lower(harAndreDeltakere), FfiConverterTypeOpptaksoverstyring.INSTANCE.Lower(overstyring), FfiConverterBoolean.INSTANCE.Lower(hovedbryter), FfiConverterTypeArbeidstid.INSTANCE.Lower(arbeidstid), ref status)));
 
     public static Kalenderoverskrift KalenderVelgOverskrift(Lokaldato forsteStart, Lokaldato naa) =>
-        FfiConverterTypeKalenderoverskrift.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_kalender_velg_overskrift(FfiConverterTypeLokaldato.INSTANCE.Lower(forsteStart), FfiConverterTypeLokaldato.INSTANCE.Lower(naa), ref status)));
+        FfiConverterTypeKalenderoverskrift.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_kalender_velg_overskrift(FfiConverterTypeLokaldato.INSTANCE.Lower(forsteStart), FfiConverterTypeLokaldato.INSTANCE.Lower(naa), ref status)));
 
     /// <summary>
     /// The start and end times are longs, lowered in that order. A null title means the native side
     /// gave none.
     /// </summary>
     public static string? KalenderVelgTittel(Kalenderhendelse[] kandidater, long opptakStart, long opptakSlutt) =>
-        FfiConverterOptionalString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_kalender_velg_tittel(FfiConverterSequenceTypeKalenderhendelse.INSTANCE.Lower(kandidater), FfiConverterInt64.INSTANCE.Lower(opptakStart), FfiConverterInt64.INSTANCE.Lower(opptakSlutt), ref status)));
+        FfiConverterOptionalString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_kalender_velg_tittel(FfiConverterSequenceTypeKalenderhendelse.INSTANCE.Lower(kandidater), FfiConverterInt64.INSTANCE.Lower(opptakStart), FfiConverterInt64.INSTANCE.Lower(opptakSlutt), ref status)));
 
     /// <summary>
     /// The result is unsigned, so it can never be negative. Both times are doubles, in the order
     /// target first, then now.
     /// </summary>
     public static uint KontoDagerIgjen(double tilUnix, double naaUnix) =>
-        FfiConverterUInt32.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_konto_dager_igjen(FfiConverterDouble.INSTANCE.Lower(tilUnix), FfiConverterDouble.INSTANCE.Lower(naaUnix), ref status)));
+        FfiConverterUInt32.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_konto_dager_igjen(FfiConverterDouble.INSTANCE.Lower(tilUnix), FfiConverterDouble.INSTANCE.Lower(naaUnix), ref status)));
 
     public static double KontoGigabyte(ulong @byte) =>
-        FfiConverterDouble.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_konto_gigabyte(FfiConverterUInt64.INSTANCE.Lower(@byte), ref status)));
+        FfiConverterDouble.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_konto_gigabyte(FfiConverterUInt64.INSTANCE.Lower(@byte), ref status)));
 
     public static bool KontoKvoteOppbrukt(Kvote kvote) =>
-        FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_konto_kvote_oppbrukt(FfiConverterTypeKvote.INSTANCE.Lower(kvote), ref status)));
+        FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_konto_kvote_oppbrukt(FfiConverterTypeKvote.INSTANCE.Lower(kvote), ref status)));
 
     public static double KontoKvoteandel(Kvote kvote) =>
-        FfiConverterDouble.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_konto_kvoteandel(FfiConverterTypeKvote.INSTANCE.Lower(kvote), ref status)));
+        FfiConverterDouble.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_konto_kvoteandel(FfiConverterTypeKvote.INSTANCE.Lower(kvote), ref status)));
 
     /// <summary>
     /// dato is passed through as a string. Its formatting is up to the caller.
     /// </summary>
     public static string KontoNadesetning(Slettenedtelling nedtelling, string dato) =>
-        FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_konto_nadesetning(FfiConverterTypeSlettenedtelling.INSTANCE.Lower(nedtelling), FfiConverterString.INSTANCE.Lower(dato), ref status)));
+        FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_konto_nadesetning(FfiConverterTypeSlettenedtelling.INSTANCE.Lower(nedtelling), FfiConverterString.INSTANCE.Lower(dato), ref status)));
 
     public static string KontoPlanetikett(string plan) =>
-        FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_konto_planetikett(FfiConverterString.INSTANCE.Lower(plan), ref status)));
+        FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_konto_planetikett(FfiConverterString.INSTANCE.Lower(plan), ref status)));
 
     /// <summary>
     /// Twelve arguments are lowered positionally. The nullable doubles go through the optional
@@ -372,64 +372,64 @@ public static partial class PelmelorCoreMethods
     /// here without changing the native side would silently swap values of the same type.
     /// </summary>
     public static Rettighet KontoRettighet(string plan, double? proveSlutter, bool harFakturering, Kvote sky, bool skyTilgjengelig, Kvote lokal, Kvote ai, Kvote lagring, double? nadeTil, bool erTeameier, double naaUnix, string administreres) =>
-        FfiConverterTypeRettighet.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_konto_rettighet(FfiConverterString.INSTANCE.Lower(plan), FfiConverterOptionalDouble.INSTANCE.Lower(proveSlutter), FfiConverterBoolean.INSTANCE.Lower(harFakturering), FfiConverterTypeKvote.INSTANCE.Lower(sky), FfiConverterBoolean.INSTANCE.Lower(skyTilgjengelig), FfiConverterTypeKvote.INSTANCE.Lower(lokal), FfiConverterTypeKvote.INSTANCE.Lower(ai), FfiConverterTypeKvote.INSTANCE.Lower(lagring), FfiConverterOptionalDouble.INSTANCE.Lower(nadeTil), FfiConverterBoolean.INSTANCE.Lower(erTeameier), FfiConverterDouble.INSTANCE.Lower(naaUnix), FfiConverterString.INSTANCE.Lower(administreres), ref status)));
+        FfiConverterTypeRettighet.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_konto_rettighet(FfiConverterString.INSTANCE.Lower(plan), FfiConverterOptionalDouble.INSTANCE.Lower(proveSlutter), FfiConverterBoolean.INSTANCE.Lower(harFakturering), FfiConverterTypeKvote.INSTANCE.Lower(sky), FfiConverterBoolean.INSTANCE.Lower(skyTilgjengelig), FfiConverterTypeKvote.INSTANCE.Lower(lokal), FfiConverterTypeKvote.INSTANCE.Lower(ai), FfiConverterTypeKvote.INSTANCE.Lower(lagring), FfiConverterOptionalDouble.INSTANCE.Lower(nadeTil), FfiConverterBoolean.INSTANCE.Lower(erTeameier), FfiConverterDouble.INSTANCE.Lower(naaUnix), FfiConverterString.INSTANCE.Lower(administreres), ref status)));
 
     /// <summary>
     /// The two offsets are int seconds, lowered separately from the double Unix times. Callers pass
     /// each moment's own offset, so the two may differ.
     /// </summary>
     public static Slettenedtelling KontoSlettenedtelling(double fristUnix, double naaUnix, int fristOffsetSekunder, int naaOffsetSekunder) =>
-        FfiConverterTypeSlettenedtelling.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_konto_slettenedtelling(FfiConverterDouble.INSTANCE.Lower(fristUnix), FfiConverterDouble.INSTANCE.Lower(naaUnix), FfiConverterInt32.INSTANCE.Lower(fristOffsetSekunder), FfiConverterInt32.INSTANCE.Lower(naaOffsetSekunder), ref status)));
+        FfiConverterTypeSlettenedtelling.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_konto_slettenedtelling(FfiConverterDouble.INSTANCE.Lower(fristUnix), FfiConverterDouble.INSTANCE.Lower(naaUnix), FfiConverterInt32.INSTANCE.Lower(fristOffsetSekunder), FfiConverterInt32.INSTANCE.Lower(naaOffsetSekunder), ref status)));
 
     public static uint KortmoteAntallOrd(string transkript) =>
-        FfiConverterUInt32.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_kortmote_antall_ord(FfiConverterString.INSTANCE.Lower(transkript), ref status)));
+        FfiConverterUInt32.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_kortmote_antall_ord(FfiConverterString.INSTANCE.Lower(transkript), ref status)));
 
     public static bool KortmoteForKortTilReferat(string transkript) =>
-        FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_kortmote_for_kort_til_referat(FfiConverterString.INSTANCE.Lower(transkript), ref status)));
+        FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_kortmote_for_kort_til_referat(FfiConverterString.INSTANCE.Lower(transkript), ref status)));
 
     public static uint KortmoteMinsteOrdForReferat() =>
-        FfiConverterUInt32.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_kortmote_minste_ord_for_referat(ref status)));
+        FfiConverterUInt32.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_kortmote_minste_ord_for_referat(ref status)));
 
     public static bool KortmoteVisForKort(string referat, string transkript) =>
-        FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_kortmote_vis_for_kort(FfiConverterString.INSTANCE.Lower(referat), FfiConverterString.INSTANCE.Lower(transkript), ref status)));
+        FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_kortmote_vis_for_kort(FfiConverterString.INSTANCE.Lower(referat), FfiConverterString.INSTANCE.Lower(transkript), ref status)));
 
     /// <summary>
     /// The whole Kvoteboks value is lowered, so every field of it is sent on each call.
     /// </summary>
     public static KvoteboksTekst KvoteboksTekstNb(Kvoteboks boks) =>
-        FfiConverterTypeKvoteboksTekst.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_kvoteboks_tekst_nb(FfiConverterTypeKvoteboks.INSTANCE.Lower(boks), ref status)));
+        FfiConverterTypeKvoteboksTekst.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_kvoteboks_tekst_nb(FfiConverterTypeKvoteboks.INSTANCE.Lower(boks), ref status)));
 
     /// <summary>
     /// moteId is lowered as a plain string after the account.
     /// </summary>
     public static bool KvotestoppErLaast(Kvotekonto konto, string moteId) =>
-        FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_kvotestopp_er_laast(FfiConverterTypeKvotekonto.INSTANCE.Lower(konto), FfiConverterString.INSTANCE.Lower(moteId), ref status)));
+        FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_kvotestopp_er_laast(FfiConverterTypeKvotekonto.INSTANCE.Lower(konto), FfiConverterString.INSTANCE.Lower(moteId), ref status)));
 
     public static string KvotestoppForLangtNb() =>
-        FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_kvotestopp_for_langt_nb(ref status)));
+        FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_kvotestopp_for_langt_nb(ref status)));
 
     /// <summary>
     /// A null result means the native side returned no button value.
     /// </summary>
     public static Kvoteknapp? KvotestoppForbruksknapp(Kvotekonto konto, bool kanKjope) =>
-        FfiConverterOptionalTypeKvoteknapp.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_kvotestopp_forbruksknapp(FfiConverterTypeKvotekonto.INSTANCE.Lower(konto), FfiConverterBoolean.INSTANCE.Lower(kanKjope), ref status)));
+        FfiConverterOptionalTypeKvoteknapp.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_kvotestopp_forbruksknapp(FfiConverterTypeKvotekonto.INSTANCE.Lower(konto), FfiConverterBoolean.INSTANCE.Lower(kanKjope), ref status)));
 
     /// <summary>
     /// The result is a single byte.
     /// </summary>
     public static byte KvotestoppFornyesMaaned(double naaUnix) =>
-        FfiConverterUInt8.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus status) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_kvotestopp_fornyes_maaned(FfiConverterDouble.INSTANCE.Lower(naaUnix), ref status)));
+        FfiConverterUInt8.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_kvotestopp_fornyes_maaned(FfiConverterDouble.INSTANCE.Lower(naaUnix), ref status)));
 
     /// <summary>
     /// The lambda's parameter is named callStatus because the method already has a parameter called
@@ -438,8 +438,8 @@ public static partial class PelmelorCoreMethods
     /// returned no value for this status and message.
     /// </summary>
     public static Kvotestoppgrunn? KvotestoppGrunn(ushort status, string melding) =>
-        FfiConverterOptionalTypeKvotestoppgrunn.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus callStatus) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_kvotestopp_grunn(FfiConverterUInt16.INSTANCE.Lower(status), FfiConverterString.INSTANCE.Lower(melding), ref callStatus)));
+        FfiConverterOptionalTypeKvotestoppgrunn.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus callStatus) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_kvotestopp_grunn(FfiConverterUInt16.INSTANCE.Lower(status), FfiConverterString.INSTANCE.Lower(melding), ref callStatus)));
 
     /// <summary>
     /// Same naming rule as KvotestoppGrunn: callStatus stays distinct from the status argument. The
@@ -447,6 +447,6 @@ public static partial class PelmelorCoreMethods
     /// signature exactly.
     /// </summary>
     public static Kvotestoppgrunn? KvotestoppGrunnMedFelt(ushort status, string melding, string felt) =>
-        FfiConverterOptionalTypeKvotestoppgrunn.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus callStatus) =>
-            __UniffiLib.uniffi_pelmelor_core_fn_func_kvotestopp_grunn_med_felt(FfiConverterUInt16.INSTANCE.Lower(status), FfiConverterString.INSTANCE.Lower(melding), FfiConverterString.INSTANCE.Lower(felt), ref callStatus)));
+        FfiConverterOptionalTypeKvotestoppgrunn.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus callStatus) =>
+            _UniFFILib.uniffi_pelmelor_core_fn_func_kvotestopp_grunn_med_felt(FfiConverterUInt16.INSTANCE.Lower(status), FfiConverterString.INSTANCE.Lower(melding), FfiConverterString.INSTANCE.Lower(felt), ref callStatus)));
 }

@@ -12,7 +12,7 @@ namespace uniffi.pelmelor_core {
         public static double AvspillingDriftsgrense()  {
             return FfiConverterDouble.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_avspilling_driftsgrense(ref _status))
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_avspilling_driftsgrense(ref _status))
             );
         }
 
@@ -23,14 +23,14 @@ namespace uniffi.pelmelor_core {
         public static double[] AvspillingFarter()  {
             return FfiConverterSequenceDouble.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_avspilling_farter(ref _status))
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_avspilling_farter(ref _status))
             );
         }
 
         public static string AvspillingFartstekst(double fart)  {
             return FfiConverterString.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_avspilling_fartstekst(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_avspilling_fartstekst(
                         FfiConverterDouble.INSTANCE.Lower(fart), ref _status))
             );
         }
@@ -38,7 +38,7 @@ namespace uniffi.pelmelor_core {
         public static double AvspillingNesteFart(double naa)  {
             return FfiConverterDouble.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_avspilling_neste_fart(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_avspilling_neste_fart(
                         FfiConverterDouble.INSTANCE.Lower(naa), ref _status))
             );
         }
@@ -50,7 +50,7 @@ namespace uniffi.pelmelor_core {
         public static bool AvspillingTrengerSynk(double lydposisjon, double videoposisjon)  {
             return FfiConverterBoolean.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_avspilling_trenger_synk(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_avspilling_trenger_synk(
                         FfiConverterDouble.INSTANCE.Lower(lydposisjon),
                         FfiConverterDouble.INSTANCE.Lower(videoposisjon), ref _status))
             );
@@ -63,7 +63,7 @@ namespace uniffi.pelmelor_core {
         public static string? EgenmalArkvalg(string valgt, Egenmal[] egne)  {
             return FfiConverterOptionalString.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_egenmal_arkvalg(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_egenmal_arkvalg(
                         FfiConverterString.INSTANCE.Lower(valgt),
                         FfiConverterSequenceTypeEgenmal.INSTANCE.Lower(egne), ref _status))
             );
@@ -76,7 +76,7 @@ namespace uniffi.pelmelor_core {
         public static bool EgenmalFinnes(string id, Egenmal[] egne)  {
             return FfiConverterBoolean.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_egenmal_finnes(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_egenmal_finnes(
                         FfiConverterString.INSTANCE.Lower(id),
                         FfiConverterSequenceTypeEgenmal.INSTANCE.Lower(egne), ref _status))
             );
@@ -88,7 +88,7 @@ namespace uniffi.pelmelor_core {
         public static Malgrenser EgenmalGrenser()  {
             return FfiConverterTypeMalgrenser.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_egenmal_grenser(ref _status))
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_egenmal_grenser(ref _status))
             );
         }
 
@@ -99,7 +99,7 @@ namespace uniffi.pelmelor_core {
         public static string EgenmalHake(string summaryTemplate, string fast)  {
             return FfiConverterString.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_egenmal_hake(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_egenmal_hake(
                         FfiConverterString.INSTANCE.Lower(summaryTemplate),
                         FfiConverterString.INSTANCE.Lower(fast), ref _status))
             );
@@ -112,7 +112,7 @@ namespace uniffi.pelmelor_core {
         public static Malseksjon[] EgenmalKopi(MoteMal mal)  {
             return FfiConverterSequenceTypeMalseksjon.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_egenmal_kopi(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_egenmal_kopi(
                         FfiConverterTypeMoteMal.INSTANCE.Lower(mal), ref _status))
             );
         }
@@ -120,7 +120,7 @@ namespace uniffi.pelmelor_core {
         public static string EgenmalNormaliserId(string id)  {
             return FfiConverterString.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_egenmal_normaliser_id(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_egenmal_normaliser_id(
                         FfiConverterString.INSTANCE.Lower(id), ref _status))
             );
         }
@@ -128,7 +128,7 @@ namespace uniffi.pelmelor_core {
         public static string EgenmalOppgaveinstruks()  {
             return FfiConverterString.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_egenmal_oppgaveinstruks(ref _status))
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_egenmal_oppgaveinstruks(ref _status))
             );
         }
 
@@ -140,7 +140,7 @@ namespace uniffi.pelmelor_core {
         public static RensetMal EgenmalRens(string json) {
             return FfiConverterTypeRensetMal.INSTANCE.Lift(
                 _UniffiHelpers.RustCallWithError(FfiConverterTypeMalfeil.INSTANCE, (ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_egenmal_rens(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_egenmal_rens(
                         FfiConverterString.INSTANCE.Lower(json), ref _status))
             );
         }
@@ -148,7 +148,7 @@ namespace uniffi.pelmelor_core {
         public static bool EgenmalRepareresVedLesing(string summaryTemplate)  {
             return FfiConverterBoolean.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_egenmal_repareres_ved_lesing(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_egenmal_repareres_ved_lesing(
                         FfiConverterString.INSTANCE.Lower(summaryTemplate), ref _status))
             );
         }
@@ -156,7 +156,7 @@ namespace uniffi.pelmelor_core {
         public static MoteMal EgenmalSomMoteMal(Egenmal mal)  {
             return FfiConverterTypeMoteMal.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_egenmal_som_mote_mal(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_egenmal_som_mote_mal(
                         FfiConverterTypeEgenmal.INSTANCE.Lower(mal), ref _status))
             );
         }
@@ -164,7 +164,7 @@ namespace uniffi.pelmelor_core {
         public static bool EksportErIngenTale(Eksportmote mote)  {
             return FfiConverterBoolean.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_eksport_er_ingen_tale(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_eksport_er_ingen_tale(
                         FfiConverterTypeEksportmote.INSTANCE.Lower(mote), ref _status))
             );
         }
@@ -176,7 +176,7 @@ namespace uniffi.pelmelor_core {
         public static string EksportSamlet(Eksportmote mote, Eksportord ord)  {
             return FfiConverterString.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_eksport_samlet(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_eksport_samlet(
                         FfiConverterTypeEksportmote.INSTANCE.Lower(mote),
                         FfiConverterTypeEksportord.INSTANCE.Lower(ord), ref _status))
             );
@@ -185,7 +185,7 @@ namespace uniffi.pelmelor_core {
         public static string EksportSammendrag(Eksportmote mote, Eksportord ord)  {
             return FfiConverterString.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_eksport_sammendrag(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_eksport_sammendrag(
                         FfiConverterTypeEksportmote.INSTANCE.Lower(mote),
                         FfiConverterTypeEksportord.INSTANCE.Lower(ord), ref _status))
             );
@@ -194,7 +194,7 @@ namespace uniffi.pelmelor_core {
         public static string EksportTranskript(Eksportmote mote, Eksportord ord)  {
             return FfiConverterString.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_eksport_transkript(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_eksport_transkript(
                         FfiConverterTypeEksportmote.INSTANCE.Lower(mote),
                         FfiConverterTypeEksportord.INSTANCE.Lower(ord), ref _status))
             );
@@ -207,7 +207,7 @@ namespace uniffi.pelmelor_core {
         public static Tellendeflate[] FlaterAlle()  {
             return FfiConverterSequenceTypeTellendeflate.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_flater_alle(ref _status))
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_flater_alle(ref _status))
             );
         }
 
@@ -217,7 +217,7 @@ namespace uniffi.pelmelor_core {
         public static bool FlaterHarNoeAaTegne(string[] manglende)  {
             return FfiConverterBoolean.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_flater_har_noe_aa_tegne(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_flater_har_noe_aa_tegne(
                         FfiConverterSequenceString.INSTANCE.Lower(manglende), ref _status))
             );
         }
@@ -229,7 +229,7 @@ namespace uniffi.pelmelor_core {
         public static bool FlaterMangler(string[] manglende, Tellendeflate flate)  {
             return FfiConverterBoolean.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_flater_mangler(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_flater_mangler(
                         FfiConverterSequenceString.INSTANCE.Lower(manglende),
                         FfiConverterTypeTellendeflate.INSTANCE.Lower(flate), ref _status))
             );
@@ -238,7 +238,7 @@ namespace uniffi.pelmelor_core {
         public static string FlaterNokkel(Tellendeflate flate)  {
             return FfiConverterString.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_flater_nokkel(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_flater_nokkel(
                         FfiConverterTypeTellendeflate.INSTANCE.Lower(flate), ref _status))
             );
         }
@@ -251,7 +251,7 @@ namespace uniffi.pelmelor_core {
         public static Utfall GladiaParse(byte[] data) {
             return FfiConverterTypeUtfall.INSTANCE.Lift(
                 _UniffiHelpers.RustCallWithError(FfiConverterTypeTolkefeil.INSTANCE, (ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_gladia_parse(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_gladia_parse(
                         FfiConverterByteArray.INSTANCE.Lower(data), ref _status))
             );
         }
@@ -259,7 +259,7 @@ namespace uniffi.pelmelor_core {
         public static bool HarAktivtTeam(string teamStatus)  {
             return FfiConverterBoolean.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_har_aktivt_team(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_har_aktivt_team(
                         FfiConverterString.INSTANCE.Lower(teamStatus), ref _status))
             );
         }
@@ -271,7 +271,7 @@ namespace uniffi.pelmelor_core {
         public static Hilsen HilsenVelg(byte time)  {
             return FfiConverterTypeHilsen.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_hilsen_velg(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_hilsen_velg(
                         FfiConverterUInt8.INSTANCE.Lower(time), ref _status))
             );
         }
@@ -283,7 +283,7 @@ namespace uniffi.pelmelor_core {
         public static InlineBit[] InlineTolk(string blokktekst)  {
             return FfiConverterSequenceTypeInlineBit.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_inline_tolk(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_inline_tolk(
                         FfiConverterString.INSTANCE.Lower(blokktekst), ref _status))
             );
         }
@@ -296,7 +296,7 @@ namespace uniffi.pelmelor_core {
         public static Dagboette[] InnsiktDagboetter(Dikteringsoppforing[] oppforinger, long[] dagstarter)  {
             return FfiConverterSequenceTypeDagboette.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_innsikt_dagboetter(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_innsikt_dagboetter(
                         FfiConverterSequenceTypeDikteringsoppforing.INSTANCE.Lower(oppforinger),
                         FfiConverterSequenceInt64.INSTANCE.Lower(dagstarter), ref _status))
             );
@@ -310,7 +310,7 @@ namespace uniffi.pelmelor_core {
         public static uint InnsiktGjeldendeRekke(Dikteringsoppforing[] oppforinger, long naa, int offsetSekunder)  {
             return FfiConverterUInt32.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_innsikt_gjeldende_rekke(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_innsikt_gjeldende_rekke(
                         FfiConverterSequenceTypeDikteringsoppforing.INSTANCE.Lower(oppforinger),
                         FfiConverterInt64.INSTANCE.Lower(naa),
                         FfiConverterInt32.INSTANCE.Lower(offsetSekunder), ref _status))
@@ -324,7 +324,7 @@ namespace uniffi.pelmelor_core {
         public static uint InnsiktLengsteRekke(Dikteringsoppforing[] oppforinger, int offsetSekunder)  {
             return FfiConverterUInt32.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_innsikt_lengste_rekke(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_innsikt_lengste_rekke(
                         FfiConverterSequenceTypeDikteringsoppforing.INSTANCE.Lower(oppforinger),
                         FfiConverterInt32.INSTANCE.Lower(offsetSekunder), ref _status))
             );
@@ -337,7 +337,7 @@ namespace uniffi.pelmelor_core {
         public static uint InnsiktOrdSisteDager(Dikteringsoppforing[] oppforinger, uint dager, long naa, int offsetSekunder)  {
             return FfiConverterUInt32.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_innsikt_ord_siste_dager(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_innsikt_ord_siste_dager(
                         FfiConverterSequenceTypeDikteringsoppforing.INSTANCE.Lower(oppforinger),
                         FfiConverterUInt32.INSTANCE.Lower(dager),
                         FfiConverterInt64.INSTANCE.Lower(naa),
@@ -352,7 +352,7 @@ namespace uniffi.pelmelor_core {
         public static uint InnsiktOrdTotalt(Dikteringsoppforing[] oppforinger)  {
             return FfiConverterUInt32.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_innsikt_ord_totalt(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_innsikt_ord_totalt(
                         FfiConverterSequenceTypeDikteringsoppforing.INSTANCE.Lower(oppforinger), ref _status))
             );
         }
@@ -363,7 +363,7 @@ namespace uniffi.pelmelor_core {
         public static uint InnsiktOrdtelling(string tekst)  {
             return FfiConverterUInt32.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_innsikt_ordtelling(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_innsikt_ordtelling(
                         FfiConverterString.INSTANCE.Lower(tekst), ref _status))
             );
         }
@@ -375,7 +375,7 @@ namespace uniffi.pelmelor_core {
         public static uint InnsiktSnittOrd(Dikteringsoppforing[] oppforinger)  {
             return FfiConverterUInt32.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_innsikt_snitt_ord(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_innsikt_snitt_ord(
                         FfiConverterSequenceTypeDikteringsoppforing.INSTANCE.Lower(oppforinger), ref _status))
             );
         }
@@ -387,7 +387,7 @@ namespace uniffi.pelmelor_core {
         public static byte? InnsiktTravlesteTime(Dikteringsoppforing[] oppforinger, int offsetSekunder)  {
             return FfiConverterOptionalUInt8.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_innsikt_travleste_time(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_innsikt_travleste_time(
                         FfiConverterSequenceTypeDikteringsoppforing.INSTANCE.Lower(oppforinger),
                         FfiConverterInt32.INSTANCE.Lower(offsetSekunder), ref _status))
             );
@@ -400,7 +400,7 @@ namespace uniffi.pelmelor_core {
         public static byte? InnsiktTravlesteUkedag(Dikteringsoppforing[] oppforinger, int offsetSekunder)  {
             return FfiConverterOptionalUInt8.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_innsikt_travleste_ukedag(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_innsikt_travleste_ukedag(
                         FfiConverterSequenceTypeDikteringsoppforing.INSTANCE.Lower(oppforinger),
                         FfiConverterInt32.INSTANCE.Lower(offsetSekunder), ref _status))
             );
@@ -413,7 +413,7 @@ namespace uniffi.pelmelor_core {
         public static bool[] InvitasjonBilletter(long igjen)  {
             return FfiConverterSequenceBoolean.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_invitasjon_billetter(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_invitasjon_billetter(
                         FfiConverterInt64.INSTANCE.Lower(igjen), ref _status))
             );
         }
@@ -425,7 +425,7 @@ namespace uniffi.pelmelor_core {
         public static uint InvitasjonFerdigeReferater(Skyrad[] sky, Enhetsmote[] lokale)  {
             return FfiConverterUInt32.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_invitasjon_ferdige_referater(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_invitasjon_ferdige_referater(
                         FfiConverterSequenceTypeSkyrad.INSTANCE.Lower(sky),
                         FfiConverterSequenceTypeEnhetsmote.INSTANCE.Lower(lokale), ref _status))
             );
@@ -438,7 +438,7 @@ namespace uniffi.pelmelor_core {
         public static bool InvitasjonHintSkalVises(Hintgrunnlag grunnlag, uint ferdigeReferater)  {
             return FfiConverterBoolean.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_invitasjon_hint_skal_vises(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_invitasjon_hint_skal_vises(
                         FfiConverterTypeHintgrunnlag.INSTANCE.Lower(grunnlag),
                         FfiConverterUInt32.INSTANCE.Lower(ferdigeReferater), ref _status))
             );
@@ -447,28 +447,28 @@ namespace uniffi.pelmelor_core {
         public static string InvitasjonHintnokkel()  {
             return FfiConverterString.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_invitasjon_hintnokkel(ref _status))
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_invitasjon_hintnokkel(ref _status))
             );
         }
 
         public static uint InvitasjonMinsteReferater()  {
             return FfiConverterUInt32.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_invitasjon_minste_referater(ref _status))
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_invitasjon_minste_referater(ref _status))
             );
         }
 
         public static long InvitasjonTotalt()  {
             return FfiConverterInt64.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_invitasjon_totalt(ref _status))
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_invitasjon_totalt(ref _status))
             );
         }
 
         public static string InvitasjonVilkaarslenke(string sprak)  {
             return FfiConverterString.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_invitasjon_vilkaarslenke(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_invitasjon_vilkaarslenke(
                         FfiConverterString.INSTANCE.Lower(sprak), ref _status))
             );
         }
@@ -476,7 +476,7 @@ namespace uniffi.pelmelor_core {
         public static bool InvitasjonVisGaven(bool harSvar, bool eierLokal)  {
             return FfiConverterBoolean.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_invitasjon_vis_gaven(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_invitasjon_vis_gaven(
                         FfiConverterBoolean.INSTANCE.Lower(harSvar),
                         FfiConverterBoolean.INSTANCE.Lower(eierLokal), ref _status))
             );
@@ -489,7 +489,7 @@ namespace uniffi.pelmelor_core {
         public static Chatkontekst IphoneChatkontekstVelg(string transkript, string referat, string sporsmal, long maksOrd)  {
             return FfiConverterTypeChatkontekst.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_iphone_chatkontekst_velg(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_chatkontekst_velg(
                         FfiConverterString.INSTANCE.Lower(transkript),
                         FfiConverterString.INSTANCE.Lower(referat),
                         FfiConverterString.INSTANCE.Lower(sporsmal),
@@ -504,7 +504,7 @@ namespace uniffi.pelmelor_core {
         public static string IphoneGjentakelsesvaktVasket(string tekst, bool traffTaket)  {
             return FfiConverterString.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_iphone_gjentakelsesvakt_vasket(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_gjentakelsesvakt_vasket(
                         FfiConverterString.INSTANCE.Lower(tekst),
                         FfiConverterBoolean.INSTANCE.Lower(traffTaket), ref _status))
             );
@@ -517,7 +517,7 @@ namespace uniffi.pelmelor_core {
         public static string? IphoneMotetittelVasket(string raa)  {
             return FfiConverterOptionalString.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_iphone_motetittel_vasket(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_motetittel_vasket(
                         FfiConverterString.INSTANCE.Lower(raa), ref _status))
             );
         }
@@ -530,7 +530,7 @@ namespace uniffi.pelmelor_core {
         public static Angret? IphoneOrdrettingAngre(Retting retting, IphoneSegment[] segmenter, Retting[] rettinger)  {
             return FfiConverterOptionalTypeAngret.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_iphone_ordretting_angre(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_ordretting_angre(
                         FfiConverterTypeRetting.INSTANCE.Lower(retting),
                         FfiConverterSequenceTypeIphoneSegment.INSTANCE.Lower(segmenter),
                         FfiConverterSequenceTypeRetting.INSTANCE.Lower(rettinger), ref _status))
@@ -540,7 +540,7 @@ namespace uniffi.pelmelor_core {
         public static string IphoneOrdrettingLydnokkel(string ord)  {
             return FfiConverterString.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_iphone_ordretting_lydnokkel(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_ordretting_lydnokkel(
                         FfiConverterString.INSTANCE.Lower(ord), ref _status))
             );
         }
@@ -552,7 +552,7 @@ namespace uniffi.pelmelor_core {
         public static Rettet IphoneOrdrettingRett(string tekst, string[] ordbok, long terskel, EkteOrd ordliste)  {
             return FfiConverterTypeRettet.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_iphone_ordretting_rett(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_ordretting_rett(
                         FfiConverterString.INSTANCE.Lower(tekst),
                         FfiConverterSequenceString.INSTANCE.Lower(ordbok),
                         FfiConverterInt64.INSTANCE.Lower(terskel),
@@ -567,7 +567,7 @@ namespace uniffi.pelmelor_core {
         public static long IphonePrompterChatMaksOrd(long maksOrdPerBit, string sporsmal)  {
             return FfiConverterInt64.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_iphone_prompter_chat_maks_ord(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_prompter_chat_maks_ord(
                         FfiConverterInt64.INSTANCE.Lower(maksOrdPerBit),
                         FfiConverterString.INSTANCE.Lower(sporsmal), ref _status))
             );
@@ -576,7 +576,7 @@ namespace uniffi.pelmelor_core {
         public static string IphonePrompterChatMelding(string kontekst, string sporsmal)  {
             return FfiConverterString.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_iphone_prompter_chat_melding(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_prompter_chat_melding(
                         FfiConverterString.INSTANCE.Lower(kontekst),
                         FfiConverterString.INSTANCE.Lower(sporsmal), ref _status))
             );
@@ -589,7 +589,7 @@ namespace uniffi.pelmelor_core {
         public static Chatforsok[] IphonePrompterChatforsok()  {
             return FfiConverterSequenceTypeChatforsok.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_iphone_prompter_chatforsok(ref _status))
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_prompter_chatforsok(ref _status))
             );
         }
 
@@ -600,7 +600,7 @@ namespace uniffi.pelmelor_core {
         public static long IphonePrompterEkstraOrd(string spraak, LostMal lost, long? tak)  {
             return FfiConverterInt64.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_iphone_prompter_ekstra_ord(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_prompter_ekstra_ord(
                         FfiConverterString.INSTANCE.Lower(spraak),
                         FfiConverterTypeLostMal.INSTANCE.Lower(lost),
                         FfiConverterOptionalInt64.INSTANCE.Lower(tak), ref _status))
@@ -610,7 +610,7 @@ namespace uniffi.pelmelor_core {
         public static long IphonePrompterEnheter(string tekst)  {
             return FfiConverterInt64.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_iphone_prompter_enheter(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_prompter_enheter(
                         FfiConverterString.INSTANCE.Lower(tekst), ref _status))
             );
         }
@@ -618,7 +618,7 @@ namespace uniffi.pelmelor_core {
         public static bool IphonePrompterErIngenInnsikt(string svar)  {
             return FfiConverterBoolean.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_iphone_prompter_er_ingen_innsikt(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_prompter_er_ingen_innsikt(
                         FfiConverterString.INSTANCE.Lower(svar), ref _status))
             );
         }
@@ -626,14 +626,14 @@ namespace uniffi.pelmelor_core {
         public static Lokalgrenser IphonePrompterGrenser()  {
             return FfiConverterTypeLokalgrenser.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_iphone_prompter_grenser(ref _status))
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_prompter_grenser(ref _status))
             );
         }
 
         public static string IphonePrompterInstruks(LokaltSteg steg, string spraak)  {
             return FfiConverterString.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_iphone_prompter_instruks(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_prompter_instruks(
                         FfiConverterTypeLokaltSteg.INSTANCE.Lower(steg),
                         FfiConverterString.INSTANCE.Lower(spraak), ref _status))
             );
@@ -646,7 +646,7 @@ namespace uniffi.pelmelor_core {
         public static string IphonePrompterInstruksFor(LokaltSteg steg, string spraak, LostMal lost, long? tak)  {
             return FfiConverterString.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_iphone_prompter_instruks_for(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_prompter_instruks_for(
                         FfiConverterTypeLokaltSteg.INSTANCE.Lower(steg),
                         FfiConverterString.INSTANCE.Lower(spraak),
                         FfiConverterTypeLostMal.INSTANCE.Lower(lost),
@@ -657,7 +657,7 @@ namespace uniffi.pelmelor_core {
         public static string IphonePrompterLokaltSystem(string instruksjon)  {
             return FfiConverterString.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_iphone_prompter_lokalt_system(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_prompter_lokalt_system(
                         FfiConverterString.INSTANCE.Lower(instruksjon), ref _status))
             );
         }
@@ -665,7 +665,7 @@ namespace uniffi.pelmelor_core {
         public static string IphonePrompterLokaltSystemTenk(string instruksjon)  {
             return FfiConverterString.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_iphone_prompter_lokalt_system_tenk(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_prompter_lokalt_system_tenk(
                         FfiConverterString.INSTANCE.Lower(instruksjon), ref _status))
             );
         }
@@ -676,7 +676,7 @@ namespace uniffi.pelmelor_core {
         public static Maltekst IphonePrompterMaltekst(LostMal lost, long? tak)  {
             return FfiConverterTypeMaltekst.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_iphone_prompter_maltekst(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_prompter_maltekst(
                         FfiConverterTypeLostMal.INSTANCE.Lower(lost),
                         FfiConverterOptionalInt64.INSTANCE.Lower(tak), ref _status))
             );
@@ -689,7 +689,7 @@ namespace uniffi.pelmelor_core {
         public static string IphonePrompterMalvaktlinje(Malvaktsvar svar, LostMal lost, string motor, long? tak)  {
             return FfiConverterString.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_iphone_prompter_malvaktlinje(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_prompter_malvaktlinje(
                         FfiConverterTypeMalvaktsvar.INSTANCE.Lower(svar),
                         FfiConverterTypeLostMal.INSTANCE.Lower(lost),
                         FfiConverterString.INSTANCE.Lower(motor),
@@ -700,7 +700,7 @@ namespace uniffi.pelmelor_core {
         public static string IphonePrompterMedSkjerping(string instruksjon, string skjerping)  {
             return FfiConverterString.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_iphone_prompter_med_skjerping(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_prompter_med_skjerping(
                         FfiConverterString.INSTANCE.Lower(instruksjon),
                         FfiConverterString.INSTANCE.Lower(skjerping), ref _status))
             );
@@ -709,7 +709,7 @@ namespace uniffi.pelmelor_core {
         public static long IphonePrompterMestSvar(LokaltSteg steg)  {
             return FfiConverterInt64.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_iphone_prompter_mest_svar(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_prompter_mest_svar(
                         FfiConverterTypeLokaltSteg.INSTANCE.Lower(steg), ref _status))
             );
         }
@@ -721,7 +721,7 @@ namespace uniffi.pelmelor_core {
         public static long IphonePrompterOrdPerBit(long grunn, string spraak, LostMal lost, long gulv, long? tak)  {
             return FfiConverterInt64.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_iphone_prompter_ord_per_bit(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_prompter_ord_per_bit(
                         FfiConverterInt64.INSTANCE.Lower(grunn),
                         FfiConverterString.INSTANCE.Lower(spraak),
                         FfiConverterTypeLostMal.INSTANCE.Lower(lost),
@@ -733,7 +733,7 @@ namespace uniffi.pelmelor_core {
         public static long IphonePrompterTelefontak()  {
             return FfiConverterInt64.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_iphone_prompter_telefontak(ref _status))
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_prompter_telefontak(ref _status))
             );
         }
 
@@ -744,7 +744,7 @@ namespace uniffi.pelmelor_core {
         public static string IphonePrompterTittelspraak(string referat, Spraakdetektor detektor)  {
             return FfiConverterString.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_iphone_prompter_tittelspraak(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_prompter_tittelspraak(
                         FfiConverterString.INSTANCE.Lower(referat),
                         FfiConverterTypeSpraakdetektor.INSTANCE.Lower(detektor), ref _status))
             );
@@ -753,7 +753,7 @@ namespace uniffi.pelmelor_core {
         public static string IphonePrompterVasketSvar(string tekst)  {
             return FfiConverterString.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_iphone_prompter_vasket_svar(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_prompter_vasket_svar(
                         FfiConverterString.INSTANCE.Lower(tekst), ref _status))
             );
         }
@@ -761,7 +761,7 @@ namespace uniffi.pelmelor_core {
         public static string IphonePromptsprakChatSvar(string kode)  {
             return FfiConverterString.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_iphone_promptsprak_chat_svar(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_promptsprak_chat_svar(
                         FfiConverterString.INSTANCE.Lower(kode), ref _status))
             );
         }
@@ -769,7 +769,7 @@ namespace uniffi.pelmelor_core {
         public static string IphonePromptsprakEngelskKrav(string kode)  {
             return FfiConverterString.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_iphone_promptsprak_engelsk_krav(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_promptsprak_engelsk_krav(
                         FfiConverterString.INSTANCE.Lower(kode), ref _status))
             );
         }
@@ -780,7 +780,7 @@ namespace uniffi.pelmelor_core {
         public static string[] IphonePromptsprakKjenteKoder()  {
             return FfiConverterSequenceString.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_iphone_promptsprak_kjente_koder(ref _status))
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_promptsprak_kjente_koder(ref _status))
             );
         }
 
@@ -791,7 +791,7 @@ namespace uniffi.pelmelor_core {
         public static string? IphonePromptsprakNavn(string kode)  {
             return FfiConverterOptionalString.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_iphone_promptsprak_navn(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_promptsprak_navn(
                         FfiConverterString.INSTANCE.Lower(kode), ref _status))
             );
         }
@@ -799,7 +799,7 @@ namespace uniffi.pelmelor_core {
         public static string IphonePromptsprakPaa(string kode)  {
             return FfiConverterString.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_iphone_promptsprak_paa(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_promptsprak_paa(
                         FfiConverterString.INSTANCE.Lower(kode), ref _status))
             );
         }
@@ -807,7 +807,7 @@ namespace uniffi.pelmelor_core {
         public static string IphonePromptsprakRegel(string kode)  {
             return FfiConverterString.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_iphone_promptsprak_regel(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_promptsprak_regel(
                         FfiConverterString.INSTANCE.Lower(kode), ref _status))
             );
         }
@@ -815,7 +815,7 @@ namespace uniffi.pelmelor_core {
         public static string IphonePromptsprakRegelEgen(string kode)  {
             return FfiConverterString.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_iphone_promptsprak_regel_egen(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_promptsprak_regel_egen(
                         FfiConverterString.INSTANCE.Lower(kode), ref _status))
             );
         }
@@ -827,7 +827,7 @@ namespace uniffi.pelmelor_core {
         public static string IphonePromptsprakSkjerping(string funnet, string forventet)  {
             return FfiConverterString.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_iphone_promptsprak_skjerping(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_promptsprak_skjerping(
                         FfiConverterString.INSTANCE.Lower(funnet),
                         FfiConverterString.INSTANCE.Lower(forventet), ref _status))
             );
@@ -839,7 +839,7 @@ namespace uniffi.pelmelor_core {
         public static string IphonePromptsprakSkjerpingEgen(string funnet, string forventet)  {
             return FfiConverterString.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_iphone_promptsprak_skjerping_egen(
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_promptsprak_skjerping_egen(
                         FfiConverterString.INSTANCE.Lower(funnet),
                         FfiConverterString.INSTANCE.Lower(forventet), ref _status))
             );
@@ -851,7 +851,7 @@ namespace uniffi.pelmelor_core {
         public static Referatbudsjettgrenser IphoneReferatbudsjettGrenser()  {
             return FfiConverterTypeReferatbudsjettgrenser.INSTANCE.Lift(
                 _UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
-                    _UniffiLib.uniffi_pelmelor_core_fn_func_iphone_referatbudsjett_grenser(ref _status))
+                    _UniFFILib.uniffi_pelmelor_core_fn_func_iphone_referatbudsjett_grenser(ref _status))
             );
         }
     }

@@ -1,41 +1,4 @@
 namespace uniffi.pelmelor_core {
-    class FfiConverterTypeNotatlager: FfiConverterRustBuffer<Notatlager>
-{
-    /// <summary>
-    /// Fields are read in the exact order Write emits them: notes, then unread ids, then
-    /// gravsteiner. The buffer carries no field names or tags, so reordering any call here without
-    /// matching the native side misreads every later field.
-    /// </summary>
-    public override Notatlager Read(BigEndianStream stream) {
-        return new Notatlager(
-                                                    FfiConverterSequenceTypeTalenotat.INSTANCE.Read(stream),
-                                                        FfiConverterSequenceString.INSTANCE.Read(stream),
-                                                        FfiConverterSequenceTypeGravstein.INSTANCE.Read(stream));
-    }
-
-    /// <summary>
-    /// Must equal the byte count Write produces for the same value, since the buffer is sized from
-    /// this sum before writing. A mismatch either overruns the buffer or leaves trailing bytes the
-    /// native side rejects.
-    /// </summary>
-    public override int AllocationSize(Notatlager value) { 
-        return 
-            FfiConverterSequenceTypeTalenotat.INSTANCE.AllocationSize(value.notater) +
-            FfiConverterSequenceString.INSTANCE.AllocationSize(value.ureneIder) +
-            FfiConverterSequenceTypeGravstein.INSTANCE.AllocationSize(value.gravsteiner);
-    }
-
-    /// <summary>
-    /// Order must mirror Read and the native struct layout field for field; adding a field means
-    /// adding it at the same position in Read, AllocationSize and Write.
-    /// </summary>
-    public override void Write(Notatlager value, BigEndianStream stream) {
-                FfiConverterSequenceTypeTalenotat.INSTANCE.Write(value.notater, stream);
-                FfiConverterSequenceString.INSTANCE.Write(value.ureneIder, stream);
-                FfiConverterSequenceTypeGravstein.INSTANCE.Write(value.gravsteiner, stream);
-    }
-    public static FfiConverterTypeNotatlager INSTANCE = new FfiConverterTypeNotatlager();
-}
     /// <summary>
     /// Load result pairing the stored notes with a flag from the native side; the flag travels as a
     /// single boolean after the whole Notatlager.

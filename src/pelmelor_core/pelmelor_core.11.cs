@@ -12,7 +12,7 @@ public record Synktilstand(
     long serverTid, 
     string[] usendteTillegg, 
     string[] usendteSletting, 
-    string konto
+    string? konto
 ) {
 }
 

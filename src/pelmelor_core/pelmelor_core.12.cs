@@ -325,7 +325,7 @@ public record Fastmalverdi {
 
 
     public record Verdi(
-        string id
+        string? id
     ) : Fastmalverdi
     {
     }

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 
 namespace uniffi.pelmelor_core;
 
-using uniffi.@internal;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 
@@ -163,23 +162,16 @@ class FfiConverterTypeMalavvisning : FfiConverterRustBuffer<Malavvisning> {
     }
 }
 
-/// <summary>
-/// Wire values are offset by one from the C# values; see the converter.
-/// </summary>
-enum Malfase {
-    NORSK_BOKMAAL
-}
-
 class FfiConverterTypeMalfase : FfiConverterRustBuffer<Malfase> {
     public static FfiConverterTypeMalfase INSTANCE = new FfiConverterTypeMalfase();
 
     public override Malfase Read(BigEndianStream stream) {
         // The wire tag is 1-based while the C# enum is 0-based, so 1 is subtracted here and added
-        // back in Write; NORSK_BOKMAAL travels as 1. Dropping either adjustment shifts every value
+        // back in Write; Gravsteiner travels as 1. Dropping either adjustment shifts every value
         // by one.
         var value = stream.ReadInt() - 1;
-        // Any tag other than 1 gives a value outside the enum, including 0 which would otherwise
-        // decode to NORSK_BOKMAAL; the error reports the already-shifted value, one less than the
+        // Any tag outside 1 to 8 gives a value outside the enum, including 0 which would otherwise
+        // decode to Gravsteiner; the error reports the already-shifted value, one less than the
         // tag on the wire.
         if (Enum.IsDefined(typeof(Malfase), value)) {
             return (Malfase)value;

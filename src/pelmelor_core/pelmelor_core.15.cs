@@ -109,14 +109,6 @@ class FfiConverterTypeMarkdownBlokk : FfiConverterRustBuffer<MarkdownBlokk> {
 
 
 
-/// <summary>
-/// Member order is the wire format: each value is sent as its position plus one, so inserting or
-/// reordering members changes the meaning of existing data.
-/// </summary>
-enum Motestatus {
-    UKJENT,KOMMENDE,PAGAAENDE,AVLYST,GJENNOMFORT,AVSLUTTET
-}
-
 class FfiConverterTypeMotestatus: FfiConverterRustBuffer<Motestatus> {
     public static FfiConverterTypeMotestatus INSTANCE = new FfiConverterTypeMotestatus();
 
@@ -139,22 +131,18 @@ class FfiConverterTypeMotestatus: FfiConverterRustBuffer<Motestatus> {
     }
 
     public override void Write(Motestatus value, BigEndianStream stream) {
-        // Adds 1 to give the 1-based ordinal; UKJENT is written as 1.
+        // Adds 1 to give the 1-based ordinal; Ferdig is written as 1.
         stream.WriteInt((int)(value + 1));
     }
 }
 
 
 
-enum Motetype {
-    PLANLEGGING,STYRINGSGRUPPE,SAMARBEIDSMOTE,ORIENTERINGSSAK,STRATEGIMOTE,STATUSMOTE
-}
-
 class FfiConverterTypeMotetype: FfiConverterRustBuffer<Motetype> {
     public static FfiConverterTypeMotetype INSTANCE = new FfiConverterTypeMotetype();
 
     public override Motetype Read(BigEndianStream stream) {
-        // Same 1-based mapping as Motestatus: wire value 1 is PLANLEGGING.
+        // Same 1-based mapping as Motestatus: wire value 1 is Fysisk.
         var value = stream.ReadInt() - 1;
         if (!Enum.IsDefined(typeof(Motetype), value)) {
             throw new InternalException(String.Format("invalid enum value '{0}' in FfiConverterTypeMotetype.Read()", value));
@@ -172,13 +160,6 @@ class FfiConverterTypeMotetype: FfiConverterRustBuffer<Motetype> {
 }
 
 
-
-/// <summary>
-/// Order fixes the wire values: MOTE is 1 and NOTAT is 2.
-/// </summary>
-enum Opptaksoverstyring {
-    MOTE,NOTAT
-}
 
 class FfiConverterTypeOpptaksoverstyring: FfiConverterRustBuffer<Opptaksoverstyring> {
     public static FfiConverterTypeOpptaksoverstyring INSTANCE = new FfiConverterTypeOpptaksoverstyring();
@@ -201,13 +182,6 @@ class FfiConverterTypeOpptaksoverstyring: FfiConverterRustBuffer<Opptaksoverstyr
 }
 
 
-
-/// <summary>
-/// Order fixes the wire values 1 to 4, from SAK through KOMPONENT.
-/// </summary>
-enum Plan {
-    SAK,VEDLEGG,LEVERANSE,KOMPONENT
-}
 
 class FfiConverterTypePlan: FfiConverterRustBuffer<Plan> {
     public static FfiConverterTypePlan INSTANCE = new FfiConverterTypePlan();
@@ -303,13 +277,6 @@ class FfiConverterTypeReferatvalidering : FfiConverterRustBuffer<Referatvalideri
 
 
 
-/// <summary>
-/// AVBRUTT is sent as 1 and TOMSAMMENDRAG as 2; reordering swaps their meaning.
-/// </summary>
-enum Sammendragstom {
-    AVBRUTT,TOMSAMMENDRAG
-}
-
 class FfiConverterTypeSammendragstom: FfiConverterRustBuffer<Sammendragstom> {
     public static FfiConverterTypeSammendragstom INSTANCE = new FfiConverterTypeSammendragstom();
 
@@ -331,13 +298,6 @@ class FfiConverterTypeSammendragstom: FfiConverterRustBuffer<Sammendragstom> {
 }
 
 
-
-/// <summary>
-/// Members map to wire values 1 to 3 in the order declared here.
-/// </summary>
-enum Skymalgrunn {
-    OPPFYLLER_IKKE_KRITERIENE_A,MANGLER_PRODUSJONSUNNTAK,ORGANISATORISKE_GRUNNER_TIL_PRODUSJONSUNNTAK
-}
 
 class FfiConverterTypeSkymalgrunn: FfiConverterRustBuffer<Skymalgrunn> {
     public static FfiConverterTypeSkymalgrunn INSTANCE = new FfiConverterTypeSkymalgrunn();

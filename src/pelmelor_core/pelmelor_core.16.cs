@@ -81,21 +81,12 @@ class FfiConverterTypeSlettenedtelling: FfiConverterRustBuffer<Slettenedtelling>
 
 
 
-enum Spordom {
-    
-    TILFREDS,
-    LURER_PAA_OM,
-    LURER_PAA_OM_3_GANGER,
-    AVVIKER,
-    UKJENT
-}
-
 class FfiConverterTypeSpordom: FfiConverterRustBuffer<Spordom> {
     public static FfiConverterTypeSpordom INSTANCE = new FfiConverterTypeSpordom();
 
     public override Spordom Read(BigEndianStream stream) {
         // Wire tags start at 1, while C# enum members start at 0, so 1 is subtracted before the
-        // range check. A tag of 1 reads as TILFREDS, and a tag of 5 reads as UKJENT.
+        // range check. A tag of 1 reads as Ok, and a tag of 3 reads as Stille.
         var value = stream.ReadInt() - 1;
         // The check runs after the shift, so the value shown in the error is the tag minus one. A
         // tag of 0 reports as '-1'.
@@ -192,22 +183,12 @@ class FfiConverterTypeSpraakdom: FfiConverterRustBuffer<Spraakdom> {
 
 
 
-enum Tekstpussstil {
-    
-    KLASSISK,
-    NAVIM,
-    I_TELLINGEN,
-    MED_SKILLE,
-    UFORMELL,
-    UTEN_SKILLE
-}
-
 class FfiConverterTypeTekstpussstil: FfiConverterRustBuffer<Tekstpussstil> {
     public static FfiConverterTypeTekstpussstil INSTANCE = new FfiConverterTypeTekstpussstil();
 
     public override Tekstpussstil Read(BigEndianStream stream) {
-        // The tag is shifted the same way as in Spordom. Tags 1 to 6 map to KLASSISK through
-        // UTEN_SKILLE, and anything else throws.
+        // The tag is shifted the same way as in Spordom. Tags 1 and 2 map to Notat and Epost,
+        // and anything else throws.
         var value = stream.ReadInt() - 1;
         if (Enum.IsDefined(typeof(Tekstpussstil), value)) {
             return (Tekstpussstil)value;
@@ -228,17 +209,11 @@ class FfiConverterTypeTekstpussstil: FfiConverterRustBuffer<Tekstpussstil> {
 
 
 
-enum Tellendeflate {
-    
-    ARRAY,
-    TABELL
-}
-
 class FfiConverterTypeTellendeflate: FfiConverterRustBuffer<Tellendeflate> {
     public static FfiConverterTypeTellendeflate INSTANCE = new FfiConverterTypeTellendeflate();
 
     public override Tellendeflate Read(BigEndianStream stream) {
-        // Only tags 1 and 2 are accepted: 1 reads as ARRAY and 2 as TABELL.
+        // Only tags 1 to 3 are accepted: 1 reads as Datamaskin, 2 as Telefon and 3 as Utvidelse.
         var value = stream.ReadInt() - 1;
         if (Enum.IsDefined(typeof(Tellendeflate), value)) {
             return (Tellendeflate)value;

@@ -348,19 +348,19 @@ internal class FfiConverterSequenceTypeTellendeflate : FfiConverterRustBuffer<Te
 /// entries inside the array are kept as null; only a null array as a whole collapses to an empty
 /// one.
 /// </summary>
-internal class FfiConverterSequenceOptionalString : FfiConverterRustBuffer<string[]> {
+internal class FfiConverterSequenceOptionalString : FfiConverterRustBuffer<string?[]> {
     public static FfiConverterSequenceOptionalString INSTANCE = new FfiConverterSequenceOptionalString();
 
-    public override string[] Read(BigEndianStream stream) {
+    public override string?[] Read(BigEndianStream stream) {
         var length = stream.ReadInt();
         if (length == 0)
         {
             return [];
         }
-        var result = new string[length];
+        var result = new string?[length];
         // Elements are read with the optional converter, so each element carries its own presence
         // marker and a null element stays null on the way back.
-        Func<BigEndianStream, string> readerFn = FfiConverterOptionalString.INSTANCE.Read;
+        Func<BigEndianStream, string?> readerFn = FfiConverterOptionalString.INSTANCE.Read;
         for (var i = 0; i < length; i++)
         {
             result[i] = readerFn(stream);
@@ -368,18 +368,18 @@ internal class FfiConverterSequenceOptionalString : FfiConverterRustBuffer<strin
         return result;
     }
 
-    public override int AllocationSize(string[] value) {
+    public override int AllocationSize(string?[] value) {
         if (value == null)
         {
             return 4;
         }
         var sizeForLength = 4;
-        Func<string, int> allocationSizeFn = FfiConverterOptionalString.INSTANCE.AllocationSize;
+        Func<string?, int> allocationSizeFn = FfiConverterOptionalString.INSTANCE.AllocationSize;
         var sizeForItems = value.Sum(item => allocationSizeFn(item));
         return sizeForLength + sizeForItems;
     }
 
-    public override void Write(string[] value, BigEndianStream stream) {
+    public override void Write(string?[] value, BigEndianStream stream) {
         if (value == null)
         {
             stream.WriteInt(0);
@@ -387,7 +387,7 @@ internal class FfiConverterSequenceOptionalString : FfiConverterRustBuffer<strin
         else
         {
             stream.WriteInt(value.Length);
-            Action<string, BigEndianStream> writerFn = FfiConverterOptionalString.INSTANCE.Write;
+            Action<string?, BigEndianStream> writerFn = FfiConverterOptionalString.INSTANCE.Write;
             value.ForEach(item => writerFn(item, stream));
         }
     }
@@ -397,17 +397,17 @@ internal class FfiConverterSequenceOptionalString : FfiConverterRustBuffer<strin
 /// Array of optional string maps. A null entry inside the array survives the round trip through the
 /// optional converter, while a null array becomes an empty array.
 /// </summary>
-internal class FfiConverterSequenceOptionalDictionaryStringString : FfiConverterRustBuffer<Dictionary<string, string>[]> {
+internal class FfiConverterSequenceOptionalDictionaryStringString : FfiConverterRustBuffer<Dictionary<string, string>?[]> {
     public static FfiConverterSequenceOptionalDictionaryStringString INSTANCE = new FfiConverterSequenceOptionalDictionaryStringString();
 
-    public override Dictionary<string, string>[] Read(BigEndianStream stream) {
+    public override Dictionary<string, string>?[] Read(BigEndianStream stream) {
         var length = stream.ReadInt();
         if (length == 0)
         {
             return [];
         }
-        var result = new Dictionary<string, string>[length];
-        Func<BigEndianStream, Dictionary<string, string>> readerFn = FfiConverterOptionalDictionaryStringString.INSTANCE.Read;
+        var result = new Dictionary<string, string>?[length];
+        Func<BigEndianStream, Dictionary<string, string>?> readerFn = FfiConverterOptionalDictionaryStringString.INSTANCE.Read;
         for (var i = 0; i < length; i++)
         {
             result[i] = readerFn(stream);
@@ -415,18 +415,18 @@ internal class FfiConverterSequenceOptionalDictionaryStringString : FfiConverter
         return result;
     }
 
-    public override int AllocationSize(Dictionary<string, string>[] value) {
+    public override int AllocationSize(Dictionary<string, string>?[] value) {
         if (value == null)
         {
             return 4;
         }
         var sizeForLength = 4;
-        Func<Dictionary<string, string>, int> allocationSizeFn = FfiConverterOptionalDictionaryStringString.INSTANCE.AllocationSize;
+        Func<Dictionary<string, string>?, int> allocationSizeFn = FfiConverterOptionalDictionaryStringString.INSTANCE.AllocationSize;
         var sizeForItems = value.Sum(item => allocationSizeFn(item));
         return sizeForLength + sizeForItems;
     }
 
-    public override void Write(Dictionary<string, string>[] value, BigEndianStream stream) {
+    public override void Write(Dictionary<string, string>?[] value, BigEndianStream stream) {
         if (value == null)
         {
             stream.WriteInt(0);
@@ -434,7 +434,7 @@ internal class FfiConverterSequenceOptionalDictionaryStringString : FfiConverter
         else
         {
             stream.WriteInt(value.Length);
-            Action<Dictionary<string, string>, BigEndianStream> writerFn = FfiConverterOptionalDictionaryStringString.INSTANCE.Write;
+            Action<Dictionary<string, string>?, BigEndianStream> writerFn = FfiConverterOptionalDictionaryStringString.INSTANCE.Write;
             value.ForEach(item => writerFn(item, stream));
         }
     }

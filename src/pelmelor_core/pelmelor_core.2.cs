@@ -145,7 +145,7 @@ class FfiConverterTypeDelta: FfiConverterRustBuffer<Delta> {
 
 
 
-public record DiarisertSegment(double start, string taler, string tekst, OrdTiming[] ord) {
+public record DiarisertSegment(double start, string taler, string tekst, OrdTiming[]? ord) {
 }
 
 class FfiConverterTypeDiarisertSegment: FfiConverterRustBuffer<DiarisertSegment> {

@@ -12,7 +12,7 @@ public record Malrunde (
     Malfase fase, 
     string[] ko, 
     bool sendFast, 
-    string fastSendt, 
+    string? fastSendt, 
     bool fastVentet, 
     long generasjon, 
     Malsynkresultat resultat

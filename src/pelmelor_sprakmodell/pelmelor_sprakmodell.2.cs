@@ -167,22 +167,14 @@ internal class FfiConverterTypeSprakmodellfeil : FfiConverterRustBuffer<Sprakmod
     }
 }
 
-/// <summary>
-/// Member order fixes the wire numbering. Inserting or reordering members silently remaps stop
-/// reasons from the engine.
-/// </summary>
-public enum Stoppgrunn {
-    
-    UTLOPT_TID,
-    ANTALL_TOKENS,
-    STOPPSEKVENS
-}
+// Stoppgrunn itself is declared in pelmelor_sprakmodell.3.cs (Eog, Tak, Dekodefeil). Its member
+// order fixes the wire numbering, so inserting or reordering members remaps stop reasons.
 
 internal class FfiConverterTypeStoppgrunn: FfiConverterRustBuffer<Stoppgrunn> {
     public static FfiConverterTypeStoppgrunn INSTANCE = new FfiConverterTypeStoppgrunn();
 
     public override Stoppgrunn Read(BigEndianStream stream) {
-        // Wire values are one-based, so the engine's 1 becomes UTLOPT_TID (0) and STOPPSEKVENS (2)
+        // Wire values are one-based, so the engine's 1 becomes Eog (0) and Dekodefeil (2)
         // travels as 3.
         var value = stream.ReadInt() - 1;
         // A wire value of 0 or above 3 falls outside the enum after the shift and throws. The

@@ -31,7 +31,7 @@ public interface ISprakmotor {
     
     void Last(string @modellsti);
     
-    string LastetModell();
+    string? LastetModell();
     
     uint TellPrompttokens(string @modellsti, string @system, string @bruker);
     

@@ -26,37 +26,8 @@ public enum Bitmodus {
 
 
 
-public interface IBitmotor {
-
-    void Avbryt();
-    
-    void Frigi();
-    
-    ulong Generasjon();
-    
-    void Last(string @modellsti);
-    
-    string LastetModell();
-    
-    Talesegment[] TranskriberBiter(string @modellsti, float[] @samples, Lydutsnitt[] @biter, string @spraak, uint @traader, Bitmodus @modus, ulong @generasjon);
-    
-}
-
-public interface ITalemotor {
-
-    void Avbryt();
-    
-    void Frigi();
-    
-    ulong Generasjon();
-    
-    void Last(string @modellsti);
-    
-    string LastetModell();
-    
-    Taleresultat TranskriberBit(Taleforesporsel @foresporsel, Taleframdrift @framdrift);
-    
-}
+// IBitmotor and ITalemotor are declared in talemotor.cs, beside the Bitmotor and Talemotor classes
+// that implement them.
 
 public enum Lydformat {
     Pcm16,

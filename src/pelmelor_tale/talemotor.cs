@@ -95,7 +95,7 @@ public interface IBitmotor
      *
      * `samples` er mono-float32-samples.
      */
-    Talesegment[] TranskriberBiter(string modellsti, float[] samples, Lydutsnitt[] biter, string? spraak, uint traader, Bitmodus modus, ulong generasjon);
+    Bitsegment[] TranskriberBiter(string modellsti, float[] samples, Lydutsnitt[] biter, string? spraak, uint traader, Bitmodus modus, ulong generasjon);
 }
 public class Bitmotor: IBitmotor, IDisposable {
     protected IntPtr pointer;
@@ -195,8 +195,8 @@ public class Bitmotor: IBitmotor, IDisposable {
      * Transkriberer utsnitt av en mono-lydsekvens til talesegmenter.
      *
      * `samples` er mono-float32-samples.
-     */public Talesegment[] TranskriberBiter(string modellsti, float[] samples, Lydutsnitt[] biter, string? spraak, uint traader, Bitmodus modus, ulong generasjon) =>
-        CallWithPointer(thisPtr => FfiConverterSequenceTypeTalesegment.INSTANCE.Lift(
+     */public Bitsegment[] TranskriberBiter(string modellsti, float[] samples, Lydutsnitt[] biter, string? spraak, uint traader, Bitmodus modus, ulong generasjon) =>
+        CallWithPointer(thisPtr => FfiConverterSequenceTypeBitsegment.INSTANCE.Lift(
     _UniffiHelpers.RustCallWithError(FfiConverterTypeTalefeil.INSTANCE, (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_pelmelor_tale_fn_method_bitmotor_transkriber_biter(thisPtr, 
         FfiConverterString.INSTANCE.Lower(modellsti)

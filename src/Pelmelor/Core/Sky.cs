@@ -30,7 +30,7 @@ public static class Sky
         api.PelmelorApiMethods.LoggInnMedKode(adresse, epost, kode, kodeverifikator);
 
     /// <summary>Ny tilfeldig kodeverifikator.</summary>
-    public static string NyKodeverifikator() => api.PelmelorApiMethods.NyKodeverifikator();
+    public static string? NyKodeverifikator() => api.PelmelorApiMethods.NyKodeverifikator();
 
     /// <summary>
     /// This derives a challenge from a verifier made by NyKodeverifikator. BeOmKode and LoggInn
@@ -85,7 +85,7 @@ public static class Sky
     public static api.Flatersvar HentFlater(string adresse, string token) =>
         api.PelmelorApiMethods.HentFlater(adresse, token);
 
-    public static api.Invitasjonssvar HentInvitasjon(string adresse, string token) =>
+    public static api.Invitasjonssvar? HentInvitasjon(string adresse, string token) =>
         api.PelmelorApiMethods.HentInvitasjon(adresse, token);
 
     public static api.Motedetalj HentMote(string adresse, string token, string id) =>
@@ -212,7 +212,7 @@ public static class Sky
     public static api.Kontoinfo HentMeg(string adresse, string token) =>
         api.PelmelorApiMethods.HentMeg(adresse, token);
 
-    public static string HentLokalLisens(string adresse, string token) =>
+    public static string? HentLokalLisens(string adresse, string token) =>
         api.PelmelorApiMethods.HentLokalLisens(adresse, token);
 
     public static api.Kjopsstart StartKjop(string adresse, string token, string plan) =>
