@@ -96,7 +96,7 @@ public static class Sky
         api.PelmelorApiMethods.LagreTalernavn(adresse, token, detalj, talernavn);
 
     /// <summary>Nytt referat for møtet, med valgt mal.</summary>
-    public static api.Referatsvar NyttReferat(string adresse, string token, string id, string malId) =>
+    public static api.Referatsvar NyttReferat(string adresse, string token, string id, string? malId) =>
         api.PelmelorApiMethods.NyttReferat(adresse, token, id, malId);
 
     /// <summary>
@@ -136,7 +136,7 @@ public static class Sky
     public static string? SubIToken(string token) => api.PelmelorApiMethods.SubIToken(token);
 
     /// <summary>Transkriberer et lydklipp.</summary>
-    public static api.Transkripsjon Transkriber(string adresse, string token, byte[] lyd, string filendelse, string sprak, double sekunder, IReadOnlyList<string> ordliste) =>
+    public static api.Transkripsjon Transkriber(string adresse, string token, byte[] lyd, string filendelse, string? sprak, double sekunder, IReadOnlyList<string> ordliste) =>
         api.PelmelorApiMethods.Transkriber(adresse, token, lyd, filendelse, sprak, sekunder, ordliste.ToArray());
 
     /// <summary>
@@ -148,7 +148,7 @@ public static class Sky
     /// <summary>
     /// Returns the library's long result for the new meeting; malId selects the template.
     /// </summary>
-    public static long LagreNyttMote(string adresse, string token, api.Nyttmote mote, string malId) =>
+    public static long LagreNyttMote(string adresse, string token, api.Nyttmote mote, string? malId) =>
         api.PelmelorApiMethods.LagreNyttMote(adresse, token, mote, malId);
 
     public static IReadOnlyList<api.Teammotelinje> HentTeammoter(string adresse, string token) =>
