@@ -9,7 +9,7 @@
 
 mod lyd;
 
-use std::ops::Range;
+use std::ops::{Deref, Range};
 use std::sync::Mutex;
 use std::sync::atomic::{AtomicBool, AtomicU64, Ordering};
 use std::time::Instant;
@@ -42,16 +42,30 @@ fn segment(nr: usize, x: &[f32], r: Range<usize>, offset: usize, rate: u32) -> B
     Bitsegment { start, slutt, raa_tekst: tekst.clone(), tekst, ord: Vec::new(), no_speech: stille, snitt_logprob: None }
 }
 
-/// What Talemotor and Bitmotor share: the loaded model, the cancel flag and the run count.
+/// What Talemotor and Bitmotor share: the loaded model, the cancel flag and the run count, with
+/// the methods of both objects that only these touch (reached through Deref).
 #[derive(Default)]
-struct Tilstand {
+pub struct Tilstand {
     lastet: Mutex<Option<String>>,
     avbrutt: AtomicBool,
     kjoringer: AtomicU64,
 }
 
 impl Tilstand {
-    fn last(&self, modellsti: String) -> Result<(), Talefeil> {
+    pub fn avbryt(&self) {
+        self.avbrutt.store(true, Ordering::SeqCst)
+    }
+
+    pub fn frigi(&self) {
+        *self.lastet.lock().unwrap() = None
+    }
+
+    /// The number of runs that have started.
+    pub fn generasjon(&self) -> u64 {
+        self.kjoringer.load(Ordering::SeqCst)
+    }
+
+    pub fn last(&self, modellsti: String) -> Result<(), Talefeil> {
         if !modell_kan_lastes(modellsti.clone()) {
             return Err(Talefeil::ModellKunneIkkeLastes(format!("fant ingen talemodell som kan lastes i {modellsti}")));
         }
@@ -59,7 +73,7 @@ impl Tilstand {
         Ok(())
     }
 
-    fn lastet_modell(&self) -> Option<String> {
+    pub fn lastet_modell(&self) -> Option<String> {
         self.lastet.lock().unwrap().clone()
     }
 
@@ -87,30 +101,17 @@ impl Tilstand {
 /// that methods change needs interior mutability.
 pub struct Bitmotor(Tilstand);
 
+impl Deref for Bitmotor {
+    type Target = Tilstand;
+
+    fn deref(&self) -> &Tilstand {
+        &self.0
+    }
+}
+
 impl Bitmotor {
     pub fn new() -> Self {
         Bitmotor(Tilstand::default())
-    }
-
-    pub fn avbryt(&self) {
-        self.0.avbrutt.store(true, Ordering::SeqCst)
-    }
-
-    pub fn frigi(&self) {
-        *self.0.lastet.lock().unwrap() = None
-    }
-
-    /// The number of runs that have started.
-    pub fn generasjon(&self) -> u64 {
-        self.0.kjoringer.load(Ordering::SeqCst)
-    }
-
-    pub fn last(&self, modellsti: String) -> Result<(), Talefeil> {
-        self.0.last(modellsti)
-    }
-
-    pub fn lastet_modell(&self) -> Option<String> {
-        self.0.lastet_modell()
     }
 
     /// The segments of every piece, numbered on across the pieces, timed from the start of `samples`.
@@ -135,30 +136,17 @@ impl Bitmotor {
 /// that methods change needs interior mutability.
 pub struct Talemotor(Tilstand);
 
+impl Deref for Talemotor {
+    type Target = Tilstand;
+
+    fn deref(&self) -> &Tilstand {
+        &self.0
+    }
+}
+
 impl Talemotor {
     pub fn new() -> Self {
         Talemotor(Tilstand::default())
-    }
-
-    pub fn avbryt(&self) {
-        self.0.avbrutt.store(true, Ordering::SeqCst)
-    }
-
-    pub fn frigi(&self) {
-        *self.0.lastet.lock().unwrap() = None
-    }
-
-    /// The number of runs that have started.
-    pub fn generasjon(&self) -> u64 {
-        self.0.kjoringer.load(Ordering::SeqCst)
-    }
-
-    pub fn last(&self, modellsti: String) -> Result<(), Talefeil> {
-        self.0.last(modellsti)
-    }
-
-    pub fn lastet_modell(&self) -> Option<String> {
-        self.0.lastet_modell()
     }
 
     /// The segments of samples `fra_sample..til_sample` of the file (to its end when `til_sample`
