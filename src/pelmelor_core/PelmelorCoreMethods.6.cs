@@ -10,6 +10,9 @@ public static partial class PelmelorCoreMethods
     // Top level function notat_bruk_fjern
     private sealed partial class NotatBrukFjernClosure
     {
+        public Notatlager lager;
+        public Talenotat fjernnotat;
+
         /// <summary>
         /// The ref status is filled in by the native side. A failed call is reported through it,
         /// not as an exception, so the caller has to check it before it uses the returned buffer.

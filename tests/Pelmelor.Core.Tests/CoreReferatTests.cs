@@ -100,6 +100,19 @@ public class CoreReferatTests
     }
 
     [Fact]
+    public void EvenSampleOfLongTranscriptKeepsItsEndWithinTheBudget()
+    {
+        // Lines of 25 words cut into pieces of 20 and 5 words: pieces of uneven size.
+        var linjer = Enumerable.Range(1, 80).Select(l => string.Join(" ", Enumerable.Range(1, 25).Select(o => $"l{l}o{o}"))).ToArray();
+
+        var utvalg = IphoneReferatformatJevntUtvalg(string.Join("\n", linjer), 200);
+
+        Assert.True(IphoneReferatformatOrdtelling(utvalg) <= 200);
+        Assert.StartsWith("l1o1 ", utvalg);
+        Assert.EndsWith("l80o25", utvalg);
+    }
+
+    [Fact]
     public void AnswerThatReachesTheCapLosesItsCutLine()
     {
         var svar = string.Join("\n", Enumerable.Range(1, 60).Select(i => $"- Punkt nummer {i} i referatet"));

@@ -177,17 +177,18 @@ pub fn iphone_referatformat_jevnt_utvalg(tekst: String, maks_ord: i64) -> String
     }
     let biter = iphone_referatformat_del_opp(tekst, (maks / 10).max(1) as i64);
     let snitt = totalt as f64 / biter.len() as f64;
-    let antall = ((maks as f64 / snitt) as usize).clamp(1, biter.len());
-    let mut brukt = 0;
-    let mut valgt = Vec::new();
-    for j in 0..antall {
-        let bit = &biter[j * biter.len() / antall];
-        if brukt + ord(bit) <= maks {
-            brukt += ord(bit);
-            valgt.push(bit.as_str());
+    let siste = biter.len() - 1;
+    // The most picks, at a fixed step from the first piece to the last, whose words fit (no piece
+    // is larger than the budget, so the last one alone always does).
+    let mut antall = ((maks as f64 / snitt) as usize).clamp(1, biter.len());
+    loop {
+        let valgt: Vec<&str> =
+            (0..antall).map(|j| biter[if antall > 1 { j * siste / (antall - 1) } else { siste }].as_str()).collect();
+        if valgt.iter().map(|bit| ord(bit)).sum::<usize>() <= maks {
+            return valgt.join("\n");
         }
+        antall -= 1;
     }
-    valgt.join("\n")
 }
 
 /// Words: runs between spaces that hold a letter or digit (markdown marks are no words).
