@@ -6,7 +6,7 @@ using Lokalsvar = uniffi.pelmelor_core.LokalPaaKontoen;
 namespace Pelmelor.Core.Tests;
 
 // Account, quota, locked meetings, licence, statistics, insights and the screens' choices
-// (issue 12), through the core bindings as an app calls them.
+// through the core bindings as an app calls them.
 public class CoreKontoSkjermTests
 {
     private const long Dag = 86_400;

@@ -3,7 +3,7 @@ using static uniffi.pelmelor_core.PelmelorCoreMethods;
 
 namespace Pelmelor.Core.Tests;
 
-// Summary templates (issue 9): the store, its sync with the cloud, own templates, the editor and
+// Summary templates: the store, its sync with the cloud, own templates, the editor and
 // the guard, through the core bindings as an app calls them.
 public class CoreMalerTests
 {

@@ -3,7 +3,7 @@ using M = uniffi.pelmelor_core.PelmelorCoreMethods;
 
 namespace Pelmelor.Core.Tests;
 
-// Notes store, word list and its sync, word timings and audio of the core library (issue 7).
+// Notes store, word list and its sync, word timings and audio of the core library.
 public class CoreNotaterOrdLydTests
 {
     private static readonly Notatlager Tomt = M.NotatLes("");

@@ -3,7 +3,7 @@ using static uniffi.pelmelor_core.PelmelorCoreMethods;
 
 namespace Pelmelor.Core.Tests;
 
-// Reading, repairing and checking summaries (issue 11), through the core bindings as an app calls them.
+// Reading, repairing and checking summaries, through the core bindings as an app calls them.
 public class CoreReferatTests
 {
     // Tells English by its "the", and calls everything else Norwegian.

@@ -5,7 +5,7 @@ using M = uniffi.pelmelor_core.PelmelorCoreMethods;
 
 namespace Pelmelor.Core.Tests;
 
-// Transcript, speakers and export of the core library, and cloud segments through Segmentbro (issue 8).
+// Transcript, speakers and export of the core library, and cloud segments through Segmentbro.
 public class CoreTranskriptTalereTests
 {
     private sealed class Ordliste(params string[] ekte) : EkteOrd
