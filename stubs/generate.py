@@ -673,8 +673,9 @@ def parse_calls(srcs, lib):
             c.caller = caller_of(text, m.start())
             prev = calls.get(c.native)
             if prev and prev.key() != c.key():
-                warn(f'{c.native}: called as {prev.key()} in {prev.where} and as {c.key()} in {rel}; using the first')
-            calls.setdefault(c.native, c)
+                warn(f'{c.native}: called as {prev.key()} in {prev.where} and as {c.key()} in {rel}; using the first that lifts a result')
+            if prev is None or (prev.ret is None and c.ret is not None):
+                calls[c.native] = c
     return calls
 
 

@@ -879,1207 +879,1207 @@ pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_referatbudsjett_grenser(_u
     call(_uniffi_out_err, || lower_buf(&referat::iphone_referatbudsjett_grenser()))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneReferatbudsjettNotatmaal` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneReferatbudsjettNotatmaal` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_referatbudsjett_notatmaal(ordPerBit: i64, _uniffi_out_err: &mut RustCallStatus) -> i64 {
     call(_uniffi_out_err, || referat::iphone_referatbudsjett_notatmaal(ordPerBit))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneReferatbudsjettSvartak` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneReferatbudsjettSvartak` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_referatbudsjett_svartak(instruksjon: RustBuffer, tekst: RustBuffer, mest: i64, _uniffi_out_err: &mut RustCallStatus) -> i64 {
     call(_uniffi_out_err, || referat::iphone_referatbudsjett_svartak(lift_string(instruksjon), lift_string(tekst), mest))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneReferatbudsjettTokenanslag` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneReferatbudsjettTokenanslag` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_referatbudsjett_tokenanslag(tekst: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> i64 {
     call(_uniffi_out_err, || referat::iphone_referatbudsjett_tokenanslag(lift_string(tekst)))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneReferatbudsjettTraffTaket` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneReferatbudsjettTraffTaket` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_referatbudsjett_traff_taket(svar: RustBuffer, tak: i64, _uniffi_out_err: &mut RustCallStatus) -> i8 {
     call(_uniffi_out_err, || lower_bool(referat::iphone_referatbudsjett_traff_taket(lift_string(svar), tak)))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneReferatbudsjettTrimgrense` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneReferatbudsjettTrimgrense` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_referatbudsjett_trimgrense(notatmaal: i64, _uniffi_out_err: &mut RustCallStatus) -> i64 {
     call(_uniffi_out_err, || referat::iphone_referatbudsjett_trimgrense(notatmaal))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneReferatformatDelOpp` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneReferatformatDelOpp` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_referatformat_del_opp(tekst: RustBuffer, maksOrd: i64, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&referat::iphone_referatformat_del_opp(lift_string(tekst), maksOrd)))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneReferatformatJevntUtvalg` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneReferatformatJevntUtvalg` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_referatformat_jevnt_utvalg(tekst: RustBuffer, maksOrd: i64, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(referat::iphone_referatformat_jevnt_utvalg(lift_string(tekst), maksOrd)))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneReferatformatOrdtelling` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneReferatformatOrdtelling` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_referatformat_ordtelling(tekst: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> u64 {
     call(_uniffi_out_err, || referat::iphone_referatformat_ordtelling(lift_string(tekst)))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneReferatformatReparerFormat` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneReferatformatReparerFormat` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_referatformat_reparer_format(tekst: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(referat::iphone_referatformat_reparer_format(lift_string(tekst))))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneReferatformatReparerFormatFor` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneReferatformatReparerFormatFor` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_referatformat_reparer_format_for(tekst: RustBuffer, lost: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(referat::iphone_referatformat_reparer_format_for(lift_string(tekst), lift_buf(lost))))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneReferatformatUtenTankeblokker` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneReferatformatUtenTankeblokker` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_referatformat_uten_tankeblokker(tekst: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(referat::iphone_referatformat_uten_tankeblokker(lift_string(tekst))))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneReferatformatUtenTankestreker` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneReferatformatUtenTankestreker` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_referatformat_uten_tankestreker(linje: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(referat::iphone_referatformat_uten_tankestreker(lift_string(linje))))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneReferatformatValidert` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneReferatformatValidert` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_referatformat_validert(svar: RustBuffer, instruksjon: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&referat::iphone_referatformat_validert(lift_string(svar), lift_string(instruksjon))))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneReferatformatValidertFor` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneReferatformatValidertFor` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_referatformat_validert_for(svar: RustBuffer, instruksjon: RustBuffer, lost: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&referat::iphone_referatformat_validert_for(lift_string(svar), lift_string(instruksjon), lift_buf(lost))))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneReferatspraakvaktBrodtekst` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneReferatspraakvaktBrodtekst` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_referatspraakvakt_brodtekst(markdown: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(referat::iphone_referatspraakvakt_brodtekst(lift_string(markdown))))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneReferatspraakvaktDom` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneReferatspraakvaktDom` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_referatspraakvakt_dom(referat: RustBuffer, forventet: RustBuffer, detektor: u64, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&referat::iphone_referatspraakvakt_dom(lift_string(referat), lift_string(forventet), Spraakdetektor::from_handle(detektor))))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneReferatspraakvaktEtterAndre` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneReferatspraakvaktEtterAndre` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_referatspraakvakt_etter_andre(fasit: RustBuffer, andre: RustBuffer, detektor: u64, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&referat::iphone_referatspraakvakt_etter_andre(lift_string(fasit), lift_string(andre), Spraakdetektor::from_handle(detektor))))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneReferatspraakvaktEtterForste` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneReferatspraakvaktEtterForste` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_referatspraakvakt_etter_forste(bestilt: RustBuffer, transkript: RustBuffer, forste: RustBuffer, detektor: u64, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&referat::iphone_referatspraakvakt_etter_forste(lift_string(bestilt), lift_string(transkript), lift_string(forste), Spraakdetektor::from_handle(detektor))))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneReferatspraakvaktEtterForsteFor` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneReferatspraakvaktEtterForsteFor` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_referatspraakvakt_etter_forste_for(bestilt: RustBuffer, transkript: RustBuffer, forste: RustBuffer, detektor: u64, egen: i8, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&referat::iphone_referatspraakvakt_etter_forste_for(lift_string(bestilt), lift_string(transkript), lift_string(forste), Spraakdetektor::from_handle(detektor), lift_bool(egen))))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneReferatspraakvaktFasit` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneReferatspraakvaktFasit` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_referatspraakvakt_fasit(bestilt: RustBuffer, transkript: RustBuffer, detektor: u64, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&referat::iphone_referatspraakvakt_fasit(lift_string(bestilt), lift_string(transkript), Spraakdetektor::from_handle(detektor))))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneReferatspraakvaktKjerne` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneReferatspraakvaktKjerne` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_referatspraakvakt_kjerne(kode: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(referat::iphone_referatspraakvakt_kjerne(lift_string(kode))))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneSegmentvaktErIkkeTale` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneSegmentvaktErIkkeTale` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_segmentvakt_er_ikke_tale(tekst: RustBuffer, noSpeech: f32, snittLogprob: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> i8 {
     call(_uniffi_out_err, || lower_bool(transkript_talere::iphone_segmentvakt_er_ikke_tale(lift_string(tekst), noSpeech, lift_buf(snittLogprob))))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneSegmentvaktErIkkeTaleMarkor` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneSegmentvaktErIkkeTaleMarkor` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_segmentvakt_er_ikke_tale_markor(tekst: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> i8 {
     call(_uniffi_out_err, || lower_bool(transkript_talere::iphone_segmentvakt_er_ikke_tale_markor(lift_string(tekst))))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneSegmentvaktNormaliser` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneSegmentvaktNormaliser` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_segmentvakt_normaliser(tekst: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(transkript_talere::iphone_segmentvakt_normaliser(lift_string(tekst))))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneSegmentvaktRepetisjonsindekser` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneSegmentvaktRepetisjonsindekser` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_segmentvakt_repetisjonsindekser(segmenter: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&transkript_talere::iphone_segmentvakt_repetisjonsindekser(lift_buf(segmenter))))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneSegmentvaktUtenRepetisjoner` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneSegmentvaktUtenRepetisjoner` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_segmentvakt_uten_repetisjoner(segmenter: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&transkript_talere::iphone_segmentvakt_uten_repetisjoner(lift_buf(segmenter))))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneStillhetsvaktErNaerStille` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneStillhetsvaktErNaerStille` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_stillhetsvakt_er_naer_stille(frames: RustBuffer, terskel: f32, vindu: i64, _uniffi_out_err: &mut RustCallStatus) -> i8 {
     call(_uniffi_out_err, || lower_bool(notater_ord_lyd::iphone_stillhetsvakt_er_naer_stille(lift_buf(frames), terskel, vindu)))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneStillhetsvaktGrenser` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneStillhetsvaktGrenser` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_stillhetsvakt_grenser(_uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&notater_ord_lyd::iphone_stillhetsvakt_grenser()))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneStillhetsvaktRms` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneStillhetsvaktRms` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_stillhetsvakt_rms(frames: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> f32 {
     call(_uniffi_out_err, || notater_ord_lyd::iphone_stillhetsvakt_rms(lift_buf(frames)))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneTalereBygg` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneTalereBygg` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_talere_bygg(segmenter: RustBuffer, navn: RustBuffer, fallback: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(transkript_talere::iphone_talere_bygg(lift_buf(segmenter), lift_buf(navn), lift_string(fallback))))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneTalereFlyttRettinger` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneTalereFlyttRettinger` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_talere_flytt_rettinger(rettinger: RustBuffer, deler: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&transkript_talere::iphone_talere_flytt_rettinger(lift_buf(rettinger), lift_buf(deler))))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneTalereNavnPerSegment` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneTalereNavnPerSegment` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_talere_navn_per_segment(segmenter: RustBuffer, navn: RustBuffer, talermal: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&transkript_talere::iphone_talere_navn_per_segment(lift_buf(segmenter), lift_buf(navn), lift_string(talermal))))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneTalereRegel` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneTalereRegel` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_talere_regel(_uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(transkript_talere::iphone_talere_regel()))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneTalereTalerlinjer` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneTalereTalerlinjer` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_talere_talerlinjer(segmenter: RustBuffer, navn: RustBuffer, talermal: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&transkript_talere::iphone_talere_talerlinjer(lift_buf(segmenter), lift_buf(navn), lift_string(talermal))))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneTalereTilordne` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneTalereTilordne` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_talere_tilordne(segmenter: RustBuffer, intervaller: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&transkript_talere::iphone_talere_tilordne(lift_buf(segmenter), lift_buf(intervaller))))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneTalereTilordnePerSetning` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneTalereTilordnePerSetning` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_talere_tilordne_per_setning(segmenter: RustBuffer, intervaller: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&transkript_talere::iphone_talere_tilordne_per_setning(lift_buf(segmenter), lift_buf(intervaller))))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneTalereTilordnePerSetningMedOpphav` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneTalereTilordnePerSetningMedOpphav` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_talere_tilordne_per_setning_med_opphav(segmenter: RustBuffer, intervaller: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&transkript_talere::iphone_talere_tilordne_per_setning_med_opphav(lift_buf(segmenter), lift_buf(intervaller))))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneTallvaktGjelder` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneTallvaktGjelder` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_tallvakt_gjelder(spraak: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> i8 {
     call(_uniffi_out_err, || lower_bool(referat::iphone_tallvakt_gjelder(lift_buf(spraak))))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneTallvaktHarInnhold` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneTallvaktHarInnhold` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_tallvakt_har_innhold(referat: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> i8 {
     call(_uniffi_out_err, || lower_bool(referat::iphone_tallvakt_har_innhold(lift_string(referat))))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneTallvaktVasket` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneTallvaktVasket` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_tallvakt_vasket(referat: RustBuffer, transkript: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&referat::iphone_tallvakt_vasket(lift_string(referat), lift_string(transkript))))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneTekstpussInstruks` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneTekstpussInstruks` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_tekstpuss_instruks(stil: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(prompter::iphone_tekstpuss_instruks(lift_buf(stil))))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneTekstpussStil` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneTekstpussStil` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_tekstpuss_stil(knapp: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&prompter::iphone_tekstpuss_stil(lift_string(knapp))))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneTranskriptAktivtOrd` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneTranskriptAktivtOrd` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_transkript_aktivt_ord(ord: RustBuffer, posisjon: f64, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&transkript_talere::iphone_transkript_aktivt_ord(lift_buf(ord), posisjon)))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneTranskriptAktivtSegment` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneTranskriptAktivtSegment` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_transkript_aktivt_segment(starter: RustBuffer, posisjon: f64, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&transkript_talere::iphone_transkript_aktivt_segment(lift_buf(starter), posisjon)))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneTranskriptFlatTekst` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneTranskriptFlatTekst` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_transkript_flat_tekst(tekster: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(transkript_talere::iphone_transkript_flat_tekst(lift_buf(tekster))))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneTranskriptMedReparerteOrd` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneTranskriptMedReparerteOrd` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_transkript_med_reparerte_ord(segment: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&transkript_talere::iphone_transkript_med_reparerte_ord(lift_buf(segment))))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneTranskriptTidsstempel` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneTranskriptTidsstempel` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_transkript_tidsstempel(sekunder: f64, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(transkript_talere::iphone_transkript_tidsstempel(sekunder)))
 }
 
-/// Called by `PelmelorCoreMethods.IphoneTranskriptTreff` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.IphoneTranskriptTreff` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_iphone_transkript_treff(tekster: RustBuffer, sok: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&transkript_talere::iphone_transkript_treff(lift_buf(tekster), lift_string(sok))))
 }
 
-/// Called by `PelmelorCoreMethods.KalenderArbeidstidDekker` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.KalenderArbeidstidDekker` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_kalender_arbeidstid_dekker(arbeidstid: RustBuffer, time: u8, ukedag: u8, _uniffi_out_err: &mut RustCallStatus) -> i8 {
     call(_uniffi_out_err, || lower_bool(konto_skjerm::kalender_arbeidstid_dekker(lift_buf(arbeidstid), time, ukedag)))
 }
 
-/// Called by `PelmelorCoreMethods.KalenderArbeidstidNy` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.KalenderArbeidstidNy` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_kalender_arbeidstid_ny(fraTime: i32, tilTime: i32, bareUkedager: i8, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&konto_skjerm::kalender_arbeidstid_ny(fraTime, tilTime, lift_bool(bareUkedager))))
 }
 
-/// Called by `PelmelorCoreMethods.KalenderArbeidstidStandard` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.KalenderArbeidstidStandard` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_kalender_arbeidstid_standard(_uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&konto_skjerm::kalender_arbeidstid_standard()))
 }
 
-/// Called by `PelmelorCoreMethods.KalenderSkalTasOpp` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.KalenderSkalTasOpp` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_kalender_skal_tas_opp(time: u8, ukedag: u8, harAndreDeltakere: i8, overstyring: RustBuffer, hovedbryter: i8, arbeidstid: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> i8 {
     call(_uniffi_out_err, || lower_bool(konto_skjerm::kalender_skal_tas_opp(time, ukedag, lift_bool(harAndreDeltakere), lift_buf(overstyring), lift_bool(hovedbryter), lift_buf(arbeidstid))))
 }
 
-/// Called by `PelmelorCoreMethods.KalenderVelgOverskrift` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.KalenderVelgOverskrift` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_kalender_velg_overskrift(forsteStart: RustBuffer, naa: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&konto_skjerm::kalender_velg_overskrift(lift_buf(forsteStart), lift_buf(naa))))
 }
 
-/// Called by `PelmelorCoreMethods.KalenderVelgTittel` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.KalenderVelgTittel` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_kalender_velg_tittel(kandidater: RustBuffer, opptakStart: i64, opptakSlutt: i64, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&konto_skjerm::kalender_velg_tittel(lift_buf(kandidater), opptakStart, opptakSlutt)))
 }
 
-/// Called by `PelmelorCoreMethods.KontoDagerIgjen` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.KontoDagerIgjen` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_konto_dager_igjen(tilUnix: f64, naaUnix: f64, _uniffi_out_err: &mut RustCallStatus) -> u32 {
     call(_uniffi_out_err, || konto_skjerm::konto_dager_igjen(tilUnix, naaUnix))
 }
 
-/// Called by `PelmelorCoreMethods.KontoGigabyte` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.KontoGigabyte` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_konto_gigabyte(byte: u64, _uniffi_out_err: &mut RustCallStatus) -> f64 {
     call(_uniffi_out_err, || konto_skjerm::konto_gigabyte(byte))
 }
 
-/// Called by `PelmelorCoreMethods.KontoKvoteOppbrukt` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.KontoKvoteOppbrukt` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_konto_kvote_oppbrukt(kvote: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> i8 {
     call(_uniffi_out_err, || lower_bool(konto_skjerm::konto_kvote_oppbrukt(lift_buf(kvote))))
 }
 
-/// Called by `PelmelorCoreMethods.KontoKvoteandel` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.KontoKvoteandel` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_konto_kvoteandel(kvote: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> f64 {
     call(_uniffi_out_err, || konto_skjerm::konto_kvoteandel(lift_buf(kvote)))
 }
 
-/// Called by `PelmelorCoreMethods.KontoNadesetning` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.KontoNadesetning` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_konto_nadesetning(nedtelling: RustBuffer, dato: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(konto_skjerm::konto_nadesetning(lift_buf(nedtelling), lift_string(dato))))
 }
 
-/// Called by `PelmelorCoreMethods.KontoPlanetikett` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.KontoPlanetikett` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_konto_planetikett(plan: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(konto_skjerm::konto_planetikett(lift_string(plan))))
 }
 
-/// Called by `PelmelorCoreMethods.KontoRettighet` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.KontoRettighet` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_konto_rettighet(plan: RustBuffer, proveSlutter: RustBuffer, harFakturering: i8, sky: RustBuffer, skyTilgjengelig: i8, lokal: RustBuffer, ai: RustBuffer, lagring: RustBuffer, nadeTil: RustBuffer, erTeameier: i8, naaUnix: f64, administreres: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&konto_skjerm::konto_rettighet(lift_string(plan), lift_buf(proveSlutter), lift_bool(harFakturering), lift_buf(sky), lift_bool(skyTilgjengelig), lift_buf(lokal), lift_buf(ai), lift_buf(lagring), lift_buf(nadeTil), lift_bool(erTeameier), naaUnix, lift_string(administreres))))
 }
 
-/// Called by `PelmelorCoreMethods.KontoSlettenedtelling` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.KontoSlettenedtelling` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_konto_slettenedtelling(fristUnix: f64, naaUnix: f64, fristOffsetSekunder: i32, naaOffsetSekunder: i32, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&konto_skjerm::konto_slettenedtelling(fristUnix, naaUnix, fristOffsetSekunder, naaOffsetSekunder)))
 }
 
-/// Called by `PelmelorCoreMethods.KortmoteAntallOrd` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.KortmoteAntallOrd` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_kortmote_antall_ord(transkript: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> u32 {
     call(_uniffi_out_err, || konto_skjerm::kortmote_antall_ord(lift_string(transkript)))
 }
 
-/// Called by `PelmelorCoreMethods.KortmoteForKortTilReferat` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.KortmoteForKortTilReferat` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_kortmote_for_kort_til_referat(transkript: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> i8 {
     call(_uniffi_out_err, || lower_bool(konto_skjerm::kortmote_for_kort_til_referat(lift_string(transkript))))
 }
 
-/// Called by `PelmelorCoreMethods.KortmoteMinsteOrdForReferat` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.KortmoteMinsteOrdForReferat` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_kortmote_minste_ord_for_referat(_uniffi_out_err: &mut RustCallStatus) -> u32 {
     call(_uniffi_out_err, || konto_skjerm::kortmote_minste_ord_for_referat())
 }
 
-/// Called by `PelmelorCoreMethods.KortmoteVisForKort` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.KortmoteVisForKort` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_kortmote_vis_for_kort(referat: RustBuffer, transkript: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> i8 {
     call(_uniffi_out_err, || lower_bool(konto_skjerm::kortmote_vis_for_kort(lift_string(referat), lift_string(transkript))))
 }
 
-/// Called by `PelmelorCoreMethods.KvoteboksTekstNb` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.KvoteboksTekstNb` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_kvoteboks_tekst_nb(boks: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&konto_skjerm::kvoteboks_tekst_nb(lift_buf(boks))))
 }
 
-/// Called by `PelmelorCoreMethods.KvotestoppErLaast` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.KvotestoppErLaast` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_kvotestopp_er_laast(konto: RustBuffer, moteId: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> i8 {
     call(_uniffi_out_err, || lower_bool(konto_skjerm::kvotestopp_er_laast(lift_buf(konto), lift_string(moteId))))
 }
 
-/// Called by `PelmelorCoreMethods.KvotestoppForLangtNb` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.KvotestoppForLangtNb` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_kvotestopp_for_langt_nb(_uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(konto_skjerm::kvotestopp_for_langt_nb()))
 }
 
-/// Called by `PelmelorCoreMethods.KvotestoppForbruksknapp` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.KvotestoppForbruksknapp` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_kvotestopp_forbruksknapp(konto: RustBuffer, kanKjope: i8, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&konto_skjerm::kvotestopp_forbruksknapp(lift_buf(konto), lift_bool(kanKjope))))
 }
 
-/// Called by `PelmelorCoreMethods.KvotestoppFornyesMaaned` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.KvotestoppFornyesMaaned` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_kvotestopp_fornyes_maaned(naaUnix: f64, _uniffi_out_err: &mut RustCallStatus) -> u8 {
     call(_uniffi_out_err, || konto_skjerm::kvotestopp_fornyes_maaned(naaUnix))
 }
 
-/// Called by `PelmelorCoreMethods.KvotestoppGrunn` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.KvotestoppGrunn` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_kvotestopp_grunn(status: u16, melding: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&konto_skjerm::kvotestopp_grunn(status, lift_string(melding))))
 }
 
-/// Called by `PelmelorCoreMethods.KvotestoppGrunnMedFelt` (pelmelor_core/PelmelorCoreMethods.2.cs).
+/// Called by `PelmelorCoreMethods.KvotestoppGrunnMedFelt` (pelmelor_core/PelmelorCoreMethods.IphoneReferat-Kvotestopp.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_kvotestopp_grunn_med_felt(status: u16, melding: RustBuffer, felt: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&konto_skjerm::kvotestopp_grunn_med_felt(status, lift_string(melding), lift_string(felt))))
 }
 
-/// Called by `PelmelorCoreMethods.KvotestoppKnappetekstNb` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.KvotestoppKnappetekstNb` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_kvotestopp_knappetekst_nb(knapp: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(konto_skjerm::kvotestopp_knappetekst_nb(lift_buf(knapp))))
 }
 
-/// Called by `PelmelorCoreMethods.KvotestoppKvoteboks` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.KvotestoppKvoteboks` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_kvotestopp_kvoteboks(konto: RustBuffer, naaUnix: f64, kanKjope: i8, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&konto_skjerm::kvotestopp_kvoteboks(lift_buf(konto), naaUnix, lift_bool(kanKjope))))
 }
 
-/// Called by `PelmelorCoreMethods.KvotestoppMoteVenter` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.KvotestoppMoteVenter` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_kvotestopp_mote_venter(konto: RustBuffer, moteId: RustBuffer, kanKjope: i8, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&konto_skjerm::kvotestopp_mote_venter(lift_buf(konto), lift_string(moteId), lift_bool(kanKjope))))
 }
 
-/// Called by `PelmelorCoreMethods.KvotestoppProveLinjeNb` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.KvotestoppProveLinjeNb` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_kvotestopp_prove_linje_nb(_uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(konto_skjerm::kvotestopp_prove_linje_nb()))
 }
 
-/// Called by `PelmelorCoreMethods.KvotestoppSperreProveNb` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.KvotestoppSperreProveNb` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_kvotestopp_sperre_prove_nb(_uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(konto_skjerm::kvotestopp_sperre_prove_nb()))
 }
 
-/// Called by `PelmelorCoreMethods.KvotestoppSperreboks` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.KvotestoppSperreboks` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_kvotestopp_sperreboks(konto: RustBuffer, naaUnix: f64, kanKjope: i8, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&konto_skjerm::kvotestopp_sperreboks(lift_buf(konto), naaUnix, lift_bool(kanKjope))))
 }
 
-/// Called by `PelmelorCoreMethods.KvotestoppVenter` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.KvotestoppVenter` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_kvotestopp_venter(venterliste: RustBuffer, moteId: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> i8 {
     call(_uniffi_out_err, || lower_bool(konto_skjerm::kvotestopp_venter(lift_buf(venterliste), lift_string(moteId))))
 }
 
-/// Called by `PelmelorCoreMethods.KvotestoppVenterTekstNb` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.KvotestoppVenterTekstNb` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_kvotestopp_venter_tekst_nb(art: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(konto_skjerm::kvotestopp_venter_tekst_nb(lift_buf(art))))
 }
 
-/// Called by `PelmelorCoreMethods.KvotestoppVenterTekstPaaNb` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.KvotestoppVenterTekstPaaNb` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_kvotestopp_venter_tekst_paa_nb(art: RustBuffer, naaUnix: f64, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(konto_skjerm::kvotestopp_venter_tekst_paa_nb(lift_buf(art), naaUnix)))
 }
 
-/// Called by `PelmelorCoreMethods.KvotestoppVenterTittelNb` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.KvotestoppVenterTittelNb` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_kvotestopp_venter_tittel_nb(_uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(konto_skjerm::kvotestopp_venter_tittel_nb()))
 }
 
-/// Called by `PelmelorCoreMethods.LaastmoteBoks` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.LaastmoteBoks` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_laastmote_boks(konto: RustBuffer, laast: RustBuffer, naaUnix: f64, kanKjope: i8, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&konto_skjerm::laastmote_boks(lift_buf(konto), lift_buf(laast), naaUnix, lift_bool(kanKjope))))
 }
 
-/// Called by `PelmelorCoreMethods.LaastmoteBoksTekstNb` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.LaastmoteBoksTekstNb` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_laastmote_boks_tekst_nb(boks: RustBuffer, utgave: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&konto_skjerm::laastmote_boks_tekst_nb(lift_buf(boks), lift_buf(utgave))))
 }
 
-/// Called by `PelmelorCoreMethods.LaastmoteGave` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.LaastmoteGave` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_laastmote_gave(konto: RustBuffer, kanKjope: i8, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&konto_skjerm::laastmote_gave(lift_buf(konto), lift_bool(kanKjope))))
 }
 
-/// Called by `PelmelorCoreMethods.LaastmoteGaveTekstNb` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.LaastmoteGaveTekstNb` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_laastmote_gave_tekst_nb(gave: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&konto_skjerm::laastmote_gave_tekst_nb(lift_buf(gave))))
 }
 
-/// Called by `PelmelorCoreMethods.LaastmoteLinje` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.LaastmoteLinje` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_laastmote_linje(konto: RustBuffer, naaUnix: f64, kanKjope: i8, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&konto_skjerm::laastmote_linje(lift_buf(konto), naaUnix, lift_bool(kanKjope))))
 }
 
-/// Called by `PelmelorCoreMethods.LaastmoteLinjeTekstNb` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.LaastmoteLinjeTekstNb` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_laastmote_linje_tekst_nb(linje: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&konto_skjerm::laastmote_linje_tekst_nb(lift_buf(linje))))
 }
 
-/// Called by `PelmelorCoreMethods.LisensDekkerBygg` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.LisensDekkerBygg` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_lisens_dekker_bygg(lisens: RustBuffer, byggUtgittUnix: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> i8 {
     call(_uniffi_out_err, || lower_bool(konto_skjerm::lisens_dekker_bygg(lift_buf(lisens), lift_buf(byggUtgittUnix))))
 }
 
-/// Called by `PelmelorCoreMethods.LisensFraBlob` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.LisensFraBlob` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_lisens_fra_blob(blob: RustBuffer, offentligNokkelBase64: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&konto_skjerm::lisens_fra_blob(lift_string(blob), lift_string(offentligNokkelBase64))))
 }
 
-/// Called by `PelmelorCoreMethods.LisensGjelderKonto` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.LisensGjelderKonto` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_lisens_gjelder_konto(lisens: RustBuffer, kontoSub: RustBuffer, kontoEpost: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> i8 {
     call(_uniffi_out_err, || lower_bool(konto_skjerm::lisens_gjelder_konto(lift_buf(lisens), lift_string(kontoSub), lift_string(kontoEpost))))
 }
 
-/// Called by `PelmelorCoreMethods.LisensOffentligNokkel` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.LisensOffentligNokkel` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_lisens_offentlig_nokkel(_uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(konto_skjerm::lisens_offentlig_nokkel()))
 }
 
-/// Called by `PelmelorCoreMethods.LokalPaaKontoen` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.LokalPaaKontoen` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_lokal_paa_kontoen(grunnlag: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&konto_skjerm::lokal_paa_kontoen(lift_buf(grunnlag))))
 }
 
-/// Called by `PelmelorCoreMethods.LydDelOpp` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.LydDelOpp` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_lyd_del_opp(samples: RustBuffer, sampleRate: i64, malSekunder: RustBuffer, sokSekunder: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&notater_ord_lyd::lyd_del_opp(lift_buf(samples), sampleRate, lift_buf(malSekunder), lift_buf(sokSekunder))))
 }
 
-/// Called by `PelmelorCoreMethods.LydDelOppKort` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.LydDelOppKort` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_lyd_del_opp_kort(samples: RustBuffer, sampleRate: i64, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&notater_ord_lyd::lyd_del_opp_kort(lift_buf(samples), sampleRate)))
 }
 
-/// Called by `PelmelorCoreMethods.LydMiks` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.LydMiks` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_lyd_miks(a: RustBuffer, b: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&notater_ord_lyd::lyd_miks(lift_buf(a), lift_buf(b))))
 }
 
-/// Called by `PelmelorCoreMethods.LydMimeType` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.LydMimeType` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_lyd_mime_type(filendelse: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(notater_ord_lyd::lyd_mime_type(lift_string(filendelse))))
 }
 
-/// Called by `PelmelorCoreMethods.LydSamplerateForTranskripsjon` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.LydSamplerateForTranskripsjon` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_lyd_samplerate_for_transkripsjon(_uniffi_out_err: &mut RustCallStatus) -> i64 {
     call(_uniffi_out_err, || notater_ord_lyd::lyd_samplerate_for_transkripsjon())
 }
 
-/// Called by `PelmelorCoreMethods.LydWav` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.LydWav` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_lyd_wav(samples: RustBuffer, sampleRate: i64, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&notater_ord_lyd::lyd_wav(lift_buf(samples), sampleRate)))
 }
 
-/// Called by `PelmelorCoreMethods.LydWavHeader` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.LydWavHeader` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_lyd_wav_header(antallSamples: i64, sampleRate: i64, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&notater_ord_lyd::lyd_wav_header(antallSamples, sampleRate)))
 }
 
-/// Called by `PelmelorCoreMethods.LydWavKropp` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.LydWavKropp` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_lyd_wav_kropp(samples: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&notater_ord_lyd::lyd_wav_kropp(lift_buf(samples))))
 }
 
-/// Called by `PelmelorCoreMethods.MalredigeringBareByttet` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.MalredigeringBareByttet` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_malredigering_bare_byttet(start: RustBuffer, navn: RustBuffer, seksjoner: RustBuffer, lokal: i8, _uniffi_out_err: &mut RustCallStatus) -> i8 {
     call(_uniffi_out_err, || lower_bool(maler::malredigering_bare_byttet(lift_buf(start), lift_string(navn), lift_buf(seksjoner), lift_bool(lokal))))
 }
 
-/// Called by `PelmelorCoreMethods.MalredigeringErstatterAnnenEnhet` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.MalredigeringErstatterAnnenEnhet` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_malredigering_erstatter_annen_enhet(start: RustBuffer, naa: RustBuffer, navn: RustBuffer, seksjoner: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> i8 {
     call(_uniffi_out_err, || lower_bool(maler::malredigering_erstatter_annen_enhet(lift_buf(start), lift_buf(naa), lift_string(navn), lift_buf(seksjoner))))
 }
 
-/// Called by `PelmelorCoreMethods.MalredigeringGjorKontoensFasteLokal` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.MalredigeringGjorKontoensFasteLokal` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_malredigering_gjor_kontoens_faste_lokal(start: RustBuffer, lokal: i8, fast: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> i8 {
     call(_uniffi_out_err, || lower_bool(maler::malredigering_gjor_kontoens_faste_lokal(lift_buf(start), lift_bool(lokal), lift_string(fast))))
 }
 
-/// Called by `PelmelorCoreMethods.MalredigeringKanLagre` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.MalredigeringKanLagre` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_malredigering_kan_lagre(navn: RustBuffer, seksjoner: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> i8 {
     call(_uniffi_out_err, || lower_bool(maler::malredigering_kan_lagre(lift_string(navn), lift_buf(seksjoner))))
 }
 
-/// Called by `PelmelorCoreMethods.MalredigeringKopi` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.MalredigeringKopi` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_malredigering_kopi(mal: RustBuffer, navn: RustBuffer, lokalModus: i8, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&maler::malredigering_kopi(lift_buf(mal), lift_string(navn), lift_bool(lokalModus))))
 }
 
-/// Called by `PelmelorCoreMethods.MalredigeringLagringsvei` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.MalredigeringLagringsvei` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_malredigering_lagringsvei(start: RustBuffer, navn: RustBuffer, seksjoner: RustBuffer, lokal: i8, avvist: i8, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&maler::malredigering_lagringsvei(lift_buf(start), lift_string(navn), lift_buf(seksjoner), lift_bool(lokal), lift_bool(avvist))))
 }
 
-/// Called by `PelmelorCoreMethods.MalredigeringLesFelt` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.MalredigeringLesFelt` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_malredigering_les_felt(felt: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&maler::malredigering_les_felt(lift_string(felt))))
 }
 
-/// Called by `PelmelorCoreMethods.MalredigeringMaaBekreftes` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.MalredigeringMaaBekreftes` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_malredigering_maa_bekreftes(start: RustBuffer, lokal: i8, _uniffi_out_err: &mut RustCallStatus) -> i8 {
     call(_uniffi_out_err, || lower_bool(maler::malredigering_maa_bekreftes(lift_buf(start), lift_bool(lokal))))
 }
 
-/// Called by `PelmelorCoreMethods.MalredigeringMerke` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.MalredigeringMerke` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_malredigering_merke(felt: RustBuffer, navn: RustBuffer, seksjoner: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&maler::malredigering_merke(lift_string(felt), lift_string(navn), lift_buf(seksjoner))))
 }
 
-/// Called by `PelmelorCoreMethods.MalredigeringNy` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.MalredigeringNy` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_malredigering_ny(lokalModus: i8, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&maler::malredigering_ny(lift_bool(lokalModus))))
 }
 
-/// Called by `PelmelorCoreMethods.MalredigeringUendret` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.MalredigeringUendret` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_malredigering_uendret(start: RustBuffer, navn: RustBuffer, seksjoner: RustBuffer, lokal: i8, _uniffi_out_err: &mut RustCallStatus) -> i8 {
     call(_uniffi_out_err, || lower_bool(maler::malredigering_uendret(lift_buf(start), lift_string(navn), lift_buf(seksjoner), lift_bool(lokal))))
 }
 
-/// Called by `PelmelorCoreMethods.MalredigeringUtkast` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.MalredigeringUtkast` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_malredigering_utkast(seksjoner: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&maler::malredigering_utkast(lift_buf(seksjoner))))
 }
 
-/// Called by `PelmelorCoreMethods.MalvaktKjor` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.MalvaktKjor` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_malvakt_kjor(referat: RustBuffer, lost: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&maler::malvakt_kjor(lift_string(referat), lift_buf(lost))))
 }
 
-/// Called by `PelmelorCoreMethods.MaskinvareLlmFarPlass` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.MaskinvareLlmFarPlass` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_maskinvare_llm_far_plass(filBytes: i64, ramBytes: u64, _uniffi_out_err: &mut RustCallStatus) -> i8 {
     call(_uniffi_out_err, || lower_bool(konto_skjerm::maskinvare_llm_far_plass(filBytes, ramBytes)))
 }
 
-/// Called by `PelmelorCoreMethods.MotedetektorErMotevindu` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.MotedetektorErMotevindu` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_motedetektor_er_motevindu(appId: RustBuffer, tittel: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> i8 {
     call(_uniffi_out_err, || lower_bool(notater_ord_lyd::motedetektor_er_motevindu(lift_string(appId), lift_string(tittel))))
 }
 
-/// Called by `PelmelorCoreMethods.MotedetektorOppdag` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.MotedetektorOppdag` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_motedetektor_oppdag(vinduer: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&notater_ord_lyd::motedetektor_oppdag(lift_buf(vinduer))))
 }
 
-/// Called by `PelmelorCoreMethods.MoteinnsiktFakta` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.MoteinnsiktFakta` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_moteinnsikt_fakta(segmenter: RustBuffer, talernavn: RustBuffer, transkript: RustBuffer, varighet: f64, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&konto_skjerm::moteinnsikt_fakta(lift_buf(segmenter), lift_buf(talernavn), lift_string(transkript), varighet)))
 }
 
-/// Called by `PelmelorCoreMethods.MoteinnsiktProsentfordeling` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.MoteinnsiktProsentfordeling` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_moteinnsikt_prosentfordeling(andeler: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&konto_skjerm::moteinnsikt_prosentfordeling(lift_buf(andeler))))
 }
 
-/// Called by `PelmelorCoreMethods.MoteinnsiktTaletid` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.MoteinnsiktTaletid` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_moteinnsikt_taletid(segmenter: RustBuffer, talernavn: RustBuffer, varighet: f64, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&konto_skjerm::moteinnsikt_taletid(lift_buf(segmenter), lift_buf(talernavn), varighet)))
 }
 
-/// Called by `PelmelorCoreMethods.MotelisteKolonner` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.MotelisteKolonner` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_moteliste_kolonner(bredde: f64, _uniffi_out_err: &mut RustCallStatus) -> u32 {
     call(_uniffi_out_err, || konto_skjerm::moteliste_kolonner(bredde))
 }
 
-/// Called by `PelmelorCoreMethods.MotelisteVarighetsmerke` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.MotelisteVarighetsmerke` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_moteliste_varighetsmerke(sekunder: f64, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(konto_skjerm::moteliste_varighetsmerke(sekunder)))
 }
 
-/// Called by `PelmelorCoreMethods.MotemalAlleMaler` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.MotemalAlleMaler` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_motemal_alle_maler(_uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&maler::motemal_alle_maler()))
 }
 
-/// Called by `PelmelorCoreMethods.MotemalAlleStiler` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.MotemalAlleStiler` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_motemal_alle_stiler(_uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&maler::motemal_alle_stiler()))
 }
 
-/// Called by `PelmelorCoreMethods.MotemalFinnMal` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.MotemalFinnMal` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_motemal_finn_mal(id: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&maler::motemal_finn_mal(lift_string(id))))
 }
 
-/// Called by `PelmelorCoreMethods.MotemalFinnStil` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.MotemalFinnStil` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_motemal_finn_stil(id: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&maler::motemal_finn_stil(lift_string(id))))
 }
 
-/// Called by `PelmelorCoreMethods.MotesokPasser` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.MotesokPasser` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_motesok_passer(tittel: RustBuffer, sammendrag: RustBuffer, transkript: RustBuffer, erFerdig: i8, sok: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> i8 {
     call(_uniffi_out_err, || lower_bool(konto_skjerm::motesok_passer(lift_string(tittel), lift_string(sammendrag), lift_string(transkript), lift_bool(erFerdig), lift_string(sok))))
 }
 
-/// Called by `PelmelorCoreMethods.MotestatistikkDikteringstall` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.MotestatistikkDikteringstall` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_motestatistikk_dikteringstall(dikteringer: RustBuffer, vindu: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&konto_skjerm::motestatistikk_dikteringstall(lift_buf(dikteringer), lift_buf(vindu))))
 }
 
-/// Called by `PelmelorCoreMethods.MotestatistikkMaksListe` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.MotestatistikkMaksListe` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_motestatistikk_maks_liste(_uniffi_out_err: &mut RustCallStatus) -> u32 {
     call(_uniffi_out_err, || konto_skjerm::motestatistikk_maks_liste())
 }
 
-/// Called by `PelmelorCoreMethods.MotestatistikkRegn` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.MotestatistikkRegn` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_motestatistikk_regn(moter: RustBuffer, vindu: RustBuffer, maksListe: u32, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&konto_skjerm::motestatistikk_regn(lift_buf(moter), lift_buf(vindu), maksListe)))
 }
 
-/// Called by `PelmelorCoreMethods.MotestatistikkSnittSekunder` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.MotestatistikkSnittSekunder` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_motestatistikk_snitt_sekunder(iVinduet: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&konto_skjerm::motestatistikk_snitt_sekunder(lift_buf(iVinduet))))
 }
 
-/// Called by `PelmelorCoreMethods.MotestatistikkTellendeVarighet` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.MotestatistikkTellendeVarighet` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_motestatistikk_tellende_varighet(sekunder: f64, _uniffi_out_err: &mut RustCallStatus) -> f64 {
     call(_uniffi_out_err, || konto_skjerm::motestatistikk_tellende_varighet(sekunder))
 }
 
-/// Called by `PelmelorCoreMethods.MotestatistikkTimerOgMinutter` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.MotestatistikkTimerOgMinutter` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_motestatistikk_timer_og_minutter(sekunder: f64, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&konto_skjerm::motestatistikk_timer_og_minutter(sekunder)))
 }
 
-/// Called by `PelmelorCoreMethods.MotestatistikkUkerIVinduet` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.MotestatistikkUkerIVinduet` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_motestatistikk_uker_i_vinduet(_uniffi_out_err: &mut RustCallStatus) -> u32 {
     call(_uniffi_out_err, || konto_skjerm::motestatistikk_uker_i_vinduet())
 }
 
-/// Called by `PelmelorCoreMethods.MotetypeTrengerSystemlyd` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.MotetypeTrengerSystemlyd` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_motetype_trenger_systemlyd(r#type: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> i8 {
     call(_uniffi_out_err, || lower_bool(notater_ord_lyd::motetype_trenger_systemlyd(lift_buf(r#type))))
 }
 
-/// Called by `PelmelorCoreMethods.MotetypeTrengerSystemlyd` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.MotetypeTrengerSystemlyd` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_navneforslag_flett(ferske: RustBuffer, leste: RustBuffer, forslag: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&transkript_talere::navneforslag_flett(lift_buf(ferske), lift_buf(leste), lift_buf(forslag))))
 }
 
-/// Called by `PelmelorCoreMethods.NotatBrukFjern` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.NotatBrukFjern` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_notat_bruk_fjern(lager: RustBuffer, fjernnotat: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&notater_ord_lyd::notat_bruk_fjern(lift_buf(lager), lift_buf(fjernnotat))))
 }
 
-/// Called by `PelmelorCoreMethods.NotatBrukFjernAlle` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.NotatBrukFjernAlle` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_notat_bruk_fjern_alle(lager: RustBuffer, fjernnotater: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&notater_ord_lyd::notat_bruk_fjern_alle(lift_buf(lager), lift_buf(fjernnotater))))
 }
 
-/// Called by `PelmelorCoreMethods.NotatBrukFjernslettinger` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.NotatBrukFjernslettinger` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_notat_bruk_fjernslettinger(lager: RustBuffer, ider: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&notater_ord_lyd::notat_bruk_fjernslettinger(lift_buf(lager), lift_buf(ider))))
 }
 
-/// Called by `PelmelorCoreMethods.NotatFjern` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.NotatFjern` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_notat_fjern(lager: RustBuffer, id: RustBuffer, slettet: f64, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&notater_ord_lyd::notat_fjern(lift_buf(lager), lift_string(id), slettet)))
 }
 
-/// Called by `PelmelorCoreMethods.NotatFjernGravstein` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.NotatFjernGravstein` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_notat_fjern_gravstein(lager: RustBuffer, id: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&notater_ord_lyd::notat_fjern_gravstein(lift_buf(lager), lift_string(id))))
 }
 
-/// Called by `PelmelorCoreMethods.NotatFjernUrent` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.NotatFjernUrent` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_notat_fjern_urent(lager: RustBuffer, id: RustBuffer, hvisEndret: f64, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&notater_ord_lyd::notat_fjern_urent(lift_buf(lager), lift_string(id), hvisEndret)))
 }
 
-/// Called by `PelmelorCoreMethods.NotatLeggTil` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.NotatLeggTil` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_notat_legg_til(lager: RustBuffer, notat: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&notater_ord_lyd::notat_legg_til(lift_buf(lager), lift_buf(notat))))
 }
 
-/// Called by `PelmelorCoreMethods.NotatLes` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.NotatLes` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_notat_les(json: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&notater_ord_lyd::notat_les(lift_string(json))))
 }
 
-/// Called by `PelmelorCoreMethods.NotatLesPostvis` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.NotatLesPostvis` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_notat_les_postvis(json: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&notater_ord_lyd::notat_les_postvis(lift_string(json))))
 }
 
-/// Called by `PelmelorCoreMethods.NotatMerkAlleUrene` (pelmelor_core/PelmelorCoreMethods.3.cs).
+/// Called by `PelmelorCoreMethods.NotatMerkAlleUrene` (pelmelor_core/PelmelorCoreMethods.Kvotestopp-Notat.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_notat_merk_alle_urene(lager: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&notater_ord_lyd::notat_merk_alle_urene(lift_buf(lager))))
 }
 
-/// Called by `PelmelorCoreMethods.NotatNyttVannmerke` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.NotatNyttVannmerke` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_notat_nytt_vannmerke(siden: f64, side: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> f64 {
     call(_uniffi_out_err, || notater_ord_lyd::notat_nytt_vannmerke(siden, lift_buf(side)))
 }
 
-/// Called by `PelmelorCoreMethods.NotatOppdater` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.NotatOppdater` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_notat_oppdater(lager: RustBuffer, id: RustBuffer, tekst: RustBuffer, endret: f64, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&notater_ord_lyd::notat_oppdater(lift_buf(lager), lift_string(id), lift_string(tekst), endret)))
 }
 
-/// Called by `PelmelorCoreMethods.NotatSkriv` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.NotatSkriv` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_notat_skriv(lager: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(notater_ord_lyd::notat_skriv(lift_buf(lager))))
 }
 
-/// Called by `PelmelorCoreMethods.NotatUrene` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.NotatUrene` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_notat_urene(lager: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&notater_ord_lyd::notat_urene(lift_buf(lager))))
 }
 
-/// Called by `PelmelorCoreMethods.OppgaveryddingBruker` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.OppgaveryddingBruker` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_oppgaverydding_bruker(markdown: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(prompter::oppgaverydding_bruker(lift_string(markdown))))
 }
 
-/// Called by `PelmelorCoreMethods.OppgaveryddingBrukerFor` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.OppgaveryddingBrukerFor` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_oppgaverydding_bruker_for(markdown: RustBuffer, lost: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(prompter::oppgaverydding_bruker_for(lift_string(markdown), lift_buf(lost))))
 }
 
-/// Called by `PelmelorCoreMethods.OppgaveryddingFlett` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.OppgaveryddingFlett` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_oppgaverydding_flett(markdown: RustBuffer, svar: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(prompter::oppgaverydding_flett(lift_string(markdown), lift_string(svar))))
 }
 
-/// Called by `PelmelorCoreMethods.OppgaveryddingFlettFor` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.OppgaveryddingFlettFor` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_oppgaverydding_flett_for(markdown: RustBuffer, svar: RustBuffer, lost: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(prompter::oppgaverydding_flett_for(lift_string(markdown), lift_string(svar), lift_buf(lost))))
 }
 
-/// Called by `PelmelorCoreMethods.OppgaveryddingSystem` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.OppgaveryddingSystem` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_oppgaverydding_system(_uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(prompter::oppgaverydding_system()))
 }
 
-/// Called by `PelmelorCoreMethods.OppgaveryddingTrenger` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.OppgaveryddingTrenger` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_oppgaverydding_trenger(markdown: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> i8 {
     call(_uniffi_out_err, || lower_bool(prompter::oppgaverydding_trenger(lift_string(markdown))))
 }
 
-/// Called by `PelmelorCoreMethods.OppgaveryddingTrengerFor` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.OppgaveryddingTrengerFor` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_oppgaverydding_trenger_for(markdown: RustBuffer, lost: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> i8 {
     call(_uniffi_out_err, || lower_bool(prompter::oppgaverydding_trenger_for(lift_string(markdown), lift_buf(lost))))
 }
 
-/// Called by `PelmelorCoreMethods.OrdGrupper` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.OrdGrupper` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_ord_grupper(tokens: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&notater_ord_lyd::ord_grupper(lift_buf(tokens))))
 }
 
-/// Called by `PelmelorCoreMethods.OrdIndeksVed` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.OrdIndeksVed` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_ord_indeks_ved(tid: f64, ord: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&notater_ord_lyd::ord_indeks_ved(tid, lift_buf(ord))))
 }
 
-/// Called by `PelmelorCoreMethods.OrdbokLeggTil` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.OrdbokLeggTil` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_ordbok_legg_til(termer: RustBuffer, ny: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&notater_ord_lyd::ordbok_legg_til(lift_buf(termer), lift_string(ny))))
 }
 
-/// Called by `PelmelorCoreMethods.OrdbokSlett` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.OrdbokSlett` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_ordbok_slett(termer: RustBuffer, term: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&notater_ord_lyd::ordbok_slett(lift_buf(termer), lift_string(term))))
 }
 
-/// Called by `PelmelorCoreMethods.OrdbokSok` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.OrdbokSok` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_ordbok_sok(termer: RustBuffer, sok: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&notater_ord_lyd::ordbok_sok(lift_buf(termer), lift_string(sok))))
 }
 
-/// Called by `PelmelorCoreMethods.OrdboksynkNokkel` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.OrdboksynkNokkel` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_ordboksynk_nokkel(ord: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(notater_ord_lyd::ordboksynk_nokkel(lift_string(ord))))
 }
 
-/// Called by `PelmelorCoreMethods.OrdboksynkPlan` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.OrdboksynkPlan` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_ordboksynk_plan(lokale: RustBuffer, tilstand: RustBuffer, delta: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&notater_ord_lyd::ordboksynk_plan(lift_buf(lokale), lift_buf(tilstand), lift_buf(delta))))
 }
 
-/// Called by `PelmelorCoreMethods.PromptChatBruker` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.PromptChatBruker` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_prompt_chat_bruker(historikk: RustBuffer, sporsmal: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(prompter::prompt_chat_bruker(lift_buf(historikk), lift_string(sporsmal))))
 }
 
-/// Called by `PelmelorCoreMethods.PromptChatGrunnlag` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.PromptChatGrunnlag` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_prompt_chat_grunnlag(transkript: RustBuffer, sammendrag: RustBuffer, maks: u32, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&prompter::prompt_chat_grunnlag(lift_string(transkript), lift_string(sammendrag), maks)))
 }
 
-/// Called by `PelmelorCoreMethods.PromptChatSystem` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.PromptChatSystem` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_prompt_chat_system(kontekst: RustBuffer, avkortet: i8, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(prompter::prompt_chat_system(lift_string(kontekst), lift_bool(avkortet))))
 }
 
-/// Called by `PelmelorCoreMethods.PromptInnsiktBruker` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.PromptInnsiktBruker` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_prompt_innsikt_bruker(transkript: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(prompter::prompt_innsikt_bruker(lift_string(transkript))))
 }
 
-/// Called by `PelmelorCoreMethods.PromptInnsiktMapBruker` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.PromptInnsiktMapBruker` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_prompt_innsikt_map_bruker(del: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(prompter::prompt_innsikt_map_bruker(lift_string(del))))
 }
 
-/// Called by `PelmelorCoreMethods.PromptInnsiktMapSystem` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.PromptInnsiktMapSystem` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_prompt_innsikt_map_system(spraak: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(prompter::prompt_innsikt_map_system(lift_string(spraak))))
 }
 
-/// Called by `PelmelorCoreMethods.PromptInnsiktReduceBruker` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.PromptInnsiktReduceBruker` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_prompt_innsikt_reduce_bruker(notater: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(prompter::prompt_innsikt_reduce_bruker(lift_string(notater))))
 }
 
-/// Called by `PelmelorCoreMethods.PromptInnsiktReduceSystem` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.PromptInnsiktReduceSystem` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_prompt_innsikt_reduce_system(spraak: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(prompter::prompt_innsikt_reduce_system(lift_string(spraak))))
 }
 
-/// Called by `PelmelorCoreMethods.PromptInnsiktSystem` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.PromptInnsiktSystem` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_prompt_innsikt_system(spraak: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(prompter::prompt_innsikt_system(lift_string(spraak))))
 }
 
-/// Called by `PelmelorCoreMethods.PromptOppryddingBruker` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.PromptOppryddingBruker` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_prompt_opprydding_bruker(ratekst: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(prompter::prompt_opprydding_bruker(lift_string(ratekst))))
 }
 
-/// Called by `PelmelorCoreMethods.PromptOppryddingSystem` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.PromptOppryddingSystem` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_prompt_opprydding_system(stilId: RustBuffer, spraak: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(prompter::prompt_opprydding_system(lift_string(stilId), lift_string(spraak))))
 }
 
-/// Called by `PelmelorCoreMethods.PromptOrdliste` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.PromptOrdliste` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_prompt_ordliste(termer: RustBuffer, maksTegn: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&prompter::prompt_ordliste(lift_buf(termer), lift_buf(maksTegn))))
 }
 
-/// Called by `PelmelorCoreMethods.PromptReferatBruker` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.PromptReferatBruker` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_prompt_referat_bruker(transkript: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(prompter::prompt_referat_bruker(lift_string(transkript))))
 }
 
-/// Called by `PelmelorCoreMethods.PromptReferatMapBruker` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.PromptReferatMapBruker` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_prompt_referat_map_bruker(del: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(prompter::prompt_referat_map_bruker(lift_string(del))))
 }
 
-/// Called by `PelmelorCoreMethods.PromptReferatMapSystem` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.PromptReferatMapSystem` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_prompt_referat_map_system(spraak: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(prompter::prompt_referat_map_system(lift_string(spraak))))
 }
 
-/// Called by `PelmelorCoreMethods.PromptReferatReduceBruker` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.PromptReferatReduceBruker` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_prompt_referat_reduce_bruker(notater: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(prompter::prompt_referat_reduce_bruker(lift_string(notater))))
 }
 
-/// Called by `PelmelorCoreMethods.PromptReferatReduceSystem` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.PromptReferatReduceSystem` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_prompt_referat_reduce_system(spraak: RustBuffer, malId: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(prompter::prompt_referat_reduce_system(lift_string(spraak), lift_string(malId))))
 }
 
-/// Called by `PelmelorCoreMethods.PromptReferatReduceSystemFor` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.PromptReferatReduceSystemFor` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_prompt_referat_reduce_system_for(spraak: RustBuffer, lost: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(prompter::prompt_referat_reduce_system_for(lift_string(spraak), lift_buf(lost))))
 }
 
-/// Called by `PelmelorCoreMethods.PromptReferatSystem` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.PromptReferatSystem` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_prompt_referat_system(spraak: RustBuffer, malId: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(prompter::prompt_referat_system(lift_string(spraak), lift_string(malId))))
 }
 
-/// Called by `PelmelorCoreMethods.PromptReferatSystemFor` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.PromptReferatSystemFor` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_prompt_referat_system_for(spraak: RustBuffer, lost: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(prompter::prompt_referat_system_for(lift_string(spraak), lift_buf(lost))))
 }
 
-/// Called by `PelmelorCoreMethods.PromptSprakPaa` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.PromptSprakPaa` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_prompt_sprak_paa(spraak: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(prompter::prompt_sprak_paa(lift_string(spraak))))
 }
 
-/// Called by `PelmelorCoreMethods.PromptSprakRegel` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.PromptSprakRegel` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_prompt_sprak_regel(spraak: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(prompter::prompt_sprak_regel(lift_string(spraak))))
 }
 
-/// Called by `PelmelorCoreMethods.PromptTalerRegel` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.PromptTalerRegel` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_prompt_taler_regel(_uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(prompter::prompt_taler_regel()))
 }
 
-/// Called by `PelmelorCoreMethods.PromptTalerforslagBruker` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.PromptTalerforslagBruker` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_prompt_talerforslag_bruker(talerTranskript: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(prompter::prompt_talerforslag_bruker(lift_string(talerTranskript))))
 }
 
-/// Called by `PelmelorCoreMethods.PromptTalerforslagBruker` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.PromptTalerforslagBruker` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_prompt_talerforslag_parse(svar: RustBuffer, merkelapper: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&prompter::prompt_talerforslag_parse(lift_string(svar), lift_buf(merkelapper))))
 }
 
-/// Called by `PelmelorCoreMethods.PromptTalerforslagSystem` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.PromptTalerforslagSystem` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_prompt_talerforslag_system(_uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(prompter::prompt_talerforslag_system()))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatDelTranskript` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatDelTranskript` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referat_del_transkript(transkript: RustBuffer, maksTegn: u32, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&referat::referat_del_transkript(lift_string(transkript), maksTegn)))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatMaksTegnLokal` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatMaksTegnLokal` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referat_maks_tegn_lokal(_uniffi_out_err: &mut RustCallStatus) -> u32 {
     call(_uniffi_out_err, || referat::referat_maks_tegn_lokal())
 }
 
-/// Called by `PelmelorCoreMethods.ReferatTolk` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatTolk` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referat_tolk(innhold: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&referat::referat_tolk(lift_string(innhold))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatTolkFor` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatTolkFor` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referat_tolk_for(innhold: RustBuffer, lost: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&referat::referat_tolk_for(lift_string(innhold), lift_buf(lost))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatformatReparer` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatformatReparer` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatformat_reparer(tekst: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(referat::referatformat_reparer(lift_string(tekst))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatgrunnlagTalertekst` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatgrunnlagTalertekst` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatgrunnlag_talertekst(segmenter: RustBuffer, navn: RustBuffer, fallback: RustBuffer, sprak: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(referat::referatgrunnlag_talertekst(lift_buf(segmenter), lift_buf(navn), lift_string(fallback), lift_string(sprak))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatgrunnlagTekst` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatgrunnlagTekst` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatgrunnlag_tekst(transkript: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(referat::referatgrunnlag_tekst(lift_string(transkript))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmallagerBrukGammelMal` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmallagerBrukGammelMal` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmallager_bruk_gammel_mal(fil: RustBuffer, gammel: RustBuffer, flyttet: i8, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&maler::referatmallager_bruk_gammel_mal(lift_buf(fil), lift_string(gammel), lift_bool(flyttet))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmallagerByttKonto` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmallagerByttKonto` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmallager_bytt_konto(fil: RustBuffer, konto: RustBuffer, arkiv: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&maler::referatmallager_bytt_konto(lift_buf(fil), lift_string(konto), lift_buf(arkiv))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmallagerByttPlass` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmallagerByttPlass` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmallager_bytt_plass(fil: RustBuffer, id: RustBuffer, lokal: i8, naa: i64, startkonto: RustBuffer, nyId: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call_with_error(_uniffi_out_err, || {
@@ -2087,91 +2087,91 @@ pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmallager_bytt_plass(fil: R
     })
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmallagerEgneForMote` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmallagerEgneForMote` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmallager_egne_for_mote(fil: RustBuffer, motekonto: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&maler::referatmallager_egne_for_mote(lift_buf(fil), lift_string(motekonto))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmallagerErForeldet` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmallagerErForeldet` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmallager_er_foreldet(fil: RustBuffer, hentetVed: i64, _uniffi_out_err: &mut RustCallStatus) -> i8 {
     call(_uniffi_out_err, || lower_bool(maler::referatmallager_er_foreldet(lift_buf(fil), hentetVed)))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmallagerErLokal` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmallagerErLokal` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmallager_er_lokal(fil: RustBuffer, id: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> i8 {
     call(_uniffi_out_err, || lower_bool(maler::referatmallager_er_lokal(lift_buf(fil), lift_string(id))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmallagerFastForMote` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmallagerFastForMote` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmallager_fast_for_mote(fil: RustBuffer, motekonto: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&maler::referatmallager_fast_for_mote(lift_buf(fil), lift_string(motekonto))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmallagerFastKanSendes` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmallagerFastKanSendes` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmallager_fast_kan_sendes(fil: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> i8 {
     call(_uniffi_out_err, || lower_bool(maler::referatmallager_fast_kan_sendes(lift_buf(fil))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmallagerFastMangler` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmallagerFastMangler` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmallager_fast_mangler(fil: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> i8 {
     call(_uniffi_out_err, || lower_bool(maler::referatmallager_fast_mangler(lift_buf(fil))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmallagerFastmerke` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmallagerFastmerke` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmallager_fastmerke(fil: RustBuffer, lokalModus: i8, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&maler::referatmallager_fastmerke(lift_buf(fil), lift_bool(lokalModus))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmallagerFastmerkeForOpptak` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmallagerFastmerkeForOpptak` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmallager_fastmerke_for_opptak(fil: RustBuffer, lokalModus: i8, serverLagerReferatet: i8, motekonto: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&maler::referatmallager_fastmerke_for_opptak(lift_buf(fil), lift_bool(lokalModus), lift_bool(serverLagerReferatet), lift_string(motekonto))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmallagerFormatversjon` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmallagerFormatversjon` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmallager_formatversjon(_uniffi_out_err: &mut RustCallStatus) -> i64 {
     call(_uniffi_out_err, || maler::referatmallager_formatversjon())
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmallagerGjeldendeFast` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmallagerGjeldendeFast` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmallager_gjeldende_fast(fil: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(maler::referatmallager_gjeldende_fast(lift_buf(fil))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmallagerHarUsendt` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmallagerHarUsendt` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmallager_har_usendt(fil: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> i8 {
     call(_uniffi_out_err, || lower_bool(maler::referatmallager_har_usendt(lift_buf(fil))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmallagerKanBrukesIAlleMoter` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmallagerKanBrukesIAlleMoter` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmallager_kan_brukes_i_alle_moter(fil: RustBuffer, id: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> i8 {
     call(_uniffi_out_err, || lower_bool(maler::referatmallager_kan_brukes_i_alle_moter(lift_buf(fil), lift_string(id))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmallagerKanTilbysIAlleMoter` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmallagerKanTilbysIAlleMoter` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmallager_kan_tilbys_i_alle_moter(fil: RustBuffer, id: RustBuffer, lokalModus: i8, serverLagerReferatet: i8, _uniffi_out_err: &mut RustCallStatus) -> i8 {
     call(_uniffi_out_err, || lower_bool(maler::referatmallager_kan_tilbys_i_alle_moter(lift_buf(fil), lift_string(id), lift_bool(lokalModus), lift_bool(serverLagerReferatet))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmallagerKontoensFast` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmallagerKontoensFast` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmallager_kontoens_fast(fil: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(maler::referatmallager_kontoens_fast(lift_buf(fil))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmallagerLagre` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmallagerLagre` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmallager_lagre(fil: RustBuffer, id: RustBuffer, navn: RustBuffer, seksjoner: RustBuffer, naa: i64, startkonto: RustBuffer, nyId: RustBuffer, lokal: i8, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call_with_error(_uniffi_out_err, || {
@@ -2179,7 +2179,7 @@ pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmallager_lagre(fil: RustBu
     })
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmallagerLagreFraRedigereren` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmallagerLagreFraRedigereren` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmallager_lagre_fra_redigereren(fil: RustBuffer, start: RustBuffer, navn: RustBuffer, seksjoner: RustBuffer, lokal: i8, avvist: i8, naa: i64, startkonto: RustBuffer, nyId: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call_with_error(_uniffi_out_err, || {
@@ -2187,433 +2187,433 @@ pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmallager_lagre_fra_rediger
     })
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmallagerLes` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmallagerLes` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmallager_les(json: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&maler::referatmallager_les(lift_string(json))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmallagerLesFraMe` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmallagerLesFraMe` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmallager_les_fra_me(json: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&maler::referatmallager_les_fra_me(lift_string(json))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmallagerLokalOpptaksvelger` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmallagerLokalOpptaksvelger` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmallager_lokal_opptaksvelger(fil: RustBuffer, motekonto: RustBuffer, valgt: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&maler::referatmallager_lokal_opptaksvelger(lift_buf(fil), lift_string(motekonto), lift_string(valgt))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmallagerLokalRegenmeny` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmallagerLokalRegenmeny` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmallager_lokal_regenmeny(fil: RustBuffer, motekonto: RustBuffer, summaryTemplate: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&maler::referatmallager_lokal_regenmeny(lift_buf(fil), lift_string(motekonto), lift_string(summaryTemplate))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmallagerLos` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmallagerLos` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmallager_los(fil: RustBuffer, valgt: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&maler::referatmallager_los(lift_buf(fil), lift_string(valgt))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmallagerLosForMote` (pelmelor_core/PelmelorCoreMethods.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmallagerLosForMote` (pelmelor_core/PelmelorCoreMethods.Notat-Referatmallager.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmallager_los_for_mote(fil: RustBuffer, valgt: RustBuffer, motekonto: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&maler::referatmallager_los_for_mote(lift_buf(fil), lift_string(valgt), lift_string(motekonto))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmallagerMal` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmallagerMal` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmallager_mal(fil: RustBuffer, id: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&maler::referatmallager_mal(lift_buf(fil), lift_string(id))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmallagerNormaliserKonto` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmallagerNormaliserKonto` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmallager_normaliser_konto(konto: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(maler::referatmallager_normaliser_konto(lift_string(konto))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmallagerOpptaksvalg` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmallagerOpptaksvalg` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmallager_opptaksvalg(fil: RustBuffer, valgt: RustBuffer, motekonto: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&maler::referatmallager_opptaksvalg(lift_buf(fil), lift_string(valgt), lift_string(motekonto))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmallagerOpptaksvelger` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmallagerOpptaksvelger` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmallager_opptaksvelger(fil: RustBuffer, motekonto: RustBuffer, valgt: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&maler::referatmallager_opptaksvelger(lift_buf(fil), lift_string(motekonto), lift_string(valgt))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmallagerRegenmeny` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmallagerRegenmeny` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmallager_regenmeny(fil: RustBuffer, motekonto: RustBuffer, summaryTemplate: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&maler::referatmallager_regenmeny(lift_buf(fil), lift_string(motekonto), lift_string(summaryTemplate))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmallagerSammeKonto` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmallagerSammeKonto` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmallager_samme_konto(mote: RustBuffer, lager: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> i8 {
     call(_uniffi_out_err, || lower_bool(maler::referatmallager_samme_konto(lift_string(mote), lift_string(lager))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmallagerSettFast` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmallagerSettFast` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmallager_sett_fast(fil: RustBuffer, id: RustBuffer, lokalModus: i8, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&maler::referatmallager_sett_fast(lift_buf(fil), lift_string(id), lift_bool(lokalModus))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmallagerSkriv` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmallagerSkriv` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmallager_skriv(fil: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&maler::referatmallager_skriv(lift_buf(fil))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmallagerSlett` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmallagerSlett` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmallager_slett(fil: RustBuffer, id: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&maler::referatmallager_slett(lift_buf(fil), lift_string(id))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmallagerTaInnFraMe` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmallagerTaInnFraMe` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmallager_ta_inn_fra_me(fil: RustBuffer, verdi: RustBuffer, konto: RustBuffer, hentetVed: i64, gammel: RustBuffer, flyttet: i8, lokalModus: i8, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&maler::referatmallager_ta_inn_fra_me(lift_buf(fil), lift_buf(verdi), lift_string(konto), hentetVed, lift_string(gammel), lift_bool(flyttet), lift_bool(lokalModus))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmallagerTilbysPaaMalsiden` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmallagerTilbysPaaMalsiden` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmallager_tilbys_paa_malsiden(fil: RustBuffer, id: RustBuffer, merket: RustBuffer, lokalModus: i8, serverLagerReferatet: i8, _uniffi_out_err: &mut RustCallStatus) -> i8 {
     call(_uniffi_out_err, || lower_bool(maler::referatmallager_tilbys_paa_malsiden(lift_buf(fil), lift_string(id), lift_string(merket), lift_bool(lokalModus), lift_bool(serverLagerReferatet))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmallagerTom` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmallagerTom` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmallager_tom(_uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&maler::referatmallager_tom()))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmallagerUkjentFormat` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmallagerUkjentFormat` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmallager_ukjent_format(json: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> i8 {
     call(_uniffi_out_err, || lower_bool(maler::referatmallager_ukjent_format(lift_string(json))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmallagerUrene` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmallagerUrene` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmallager_urene(fil: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&maler::referatmallager_urene(lift_buf(fil))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmallagerVenterPaaSending` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmallagerVenterPaaSending` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmallager_venter_paa_sending(fil: RustBuffer, id: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> i8 {
     call(_uniffi_out_err, || lower_bool(maler::referatmallager_venter_paa_sending(lift_buf(fil), lift_string(id))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmalsynkDriftlinjer` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmalsynkDriftlinjer` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmalsynk_driftlinjer(resultat: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&maler::referatmalsynk_driftlinjer(lift_buf(resultat))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmalsynkEtterRunde` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmalsynkEtterRunde` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmalsynk_etter_runde(synker: RustBuffer, runde: RustBuffer, naa: i64, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&maler::referatmalsynk_etter_runde(lift_buf(synker), lift_buf(runde), naa)))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmalsynkGlem` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmalsynkGlem` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmalsynk_glem(synker: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&maler::referatmalsynk_glem(lift_buf(synker))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmalsynkKropp` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmalsynkKropp` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmalsynk_kropp(mal: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(maler::referatmalsynk_kropp(lift_buf(mal))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmalsynkNeste` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmalsynkNeste` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmalsynk_neste(fil: RustBuffer, runde: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&maler::referatmalsynk_neste(lift_buf(fil), lift_buf(runde))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmalsynkSkalStarte` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmalsynkSkalStarte` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmalsynk_skal_starte(synker: RustBuffer, fil: RustBuffer, grunn: RustBuffer, naa: i64, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&maler::referatmalsynk_skal_starte(lift_buf(synker), lift_buf(fil), lift_buf(grunn), naa)))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmalsynkStart` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmalsynkStart` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmalsynk_start(fil: RustBuffer, synker: RustBuffer, konto: RustBuffer, sendFast: i8, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&maler::referatmalsynk_start(lift_buf(fil), lift_buf(synker), lift_string(konto), lift_bool(sendFast))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmalsynkStatus` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmalsynkStatus` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmalsynk_status(synker: RustBuffer, fil: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&maler::referatmalsynk_status(lift_buf(synker), lift_buf(fil))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmalsynkStrupetid` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmalsynkStrupetid` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmalsynk_strupetid(_uniffi_out_err: &mut RustCallStatus) -> i64 {
     call(_uniffi_out_err, || maler::referatmalsynk_strupetid())
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmalsynkSvar` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmalsynkSvar` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmalsynk_svar(fil: RustBuffer, runde: RustBuffer, svar: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&maler::referatmalsynk_svar(lift_buf(fil), lift_buf(runde), lift_buf(svar))))
 }
 
-/// Called by `PelmelorCoreMethods.ReferatmalsynkSvarFraHttp` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.ReferatmalsynkSvarFraHttp` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_referatmalsynk_svar_fra_http(steg: RustBuffer, status: RustBuffer, kropp: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&maler::referatmalsynk_svar_fra_http(lift_buf(steg), lift_buf(status), lift_string(kropp))))
 }
 
-/// Called by `PelmelorCoreMethods.RundturKortbredde` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.RundturKortbredde` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_rundtur_kortbredde(_uniffi_out_err: &mut RustCallStatus) -> f64 {
     call(_uniffi_out_err, || konto_skjerm::rundtur_kortbredde())
 }
 
-/// Called by `PelmelorCoreMethods.RundturKorthoyde` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.RundturKorthoyde` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_rundtur_korthoyde(_uniffi_out_err: &mut RustCallStatus) -> f64 {
     call(_uniffi_out_err, || konto_skjerm::rundtur_korthoyde())
 }
 
-/// Called by `PelmelorCoreMethods.RundturPlassering` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.RundturPlassering` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_rundtur_plassering(hull: RustBuffer, vinduBredde: f64, vinduHoyde: f64, bredde: f64, hoyde: f64, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&konto_skjerm::rundtur_plassering(lift_buf(hull), vinduBredde, vinduHoyde, bredde, hoyde)))
 }
 
-/// Called by `PelmelorCoreMethods.RundturSteg` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.RundturSteg` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_rundtur_steg(_uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&konto_skjerm::rundtur_steg()))
 }
 
-/// Called by `PelmelorCoreMethods.SporvaktDom` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.SporvaktDom` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_sporvakt_dom(rammerSkrevet: i64, skrivefeil: i8, toppverdi: f32, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&notater_ord_lyd::sporvakt_dom(rammerSkrevet, lift_bool(skrivefeil), toppverdi)))
 }
 
-/// Called by `PelmelorCoreMethods.SporvaktSkalVarsle` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.SporvaktSkalVarsle` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_sporvakt_skal_varsle(dom: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> i8 {
     call(_uniffi_out_err, || lower_bool(notater_ord_lyd::sporvakt_skal_varsle(lift_buf(dom))))
 }
 
-/// Called by `PelmelorCoreMethods.SporvaktStillhetsterskel` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.SporvaktStillhetsterskel` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_sporvakt_stillhetsterskel(_uniffi_out_err: &mut RustCallStatus) -> f32 {
     call(_uniffi_out_err, || notater_ord_lyd::sporvakt_stillhetsterskel())
 }
 
-/// Called by `PelmelorCoreMethods.TalereByggTalertranskript` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.TalereByggTalertranskript` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_talere_bygg_talertranskript(segmenter: RustBuffer, navn: RustBuffer, fallback: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(transkript_talere::talere_bygg_talertranskript(lift_buf(segmenter), lift_buf(navn), lift_string(fallback))))
 }
 
-/// Called by `PelmelorCoreMethods.TalereErStandardnavn` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.TalereErStandardnavn` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_talere_er_standardnavn(navn: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> i8 {
     call(_uniffi_out_err, || lower_bool(transkript_talere::talere_er_standardnavn(lift_string(navn))))
 }
 
-/// Called by `PelmelorCoreMethods.TalereFlatTekst` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.TalereFlatTekst` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_talere_flat_tekst(segmenter: RustBuffer, navn: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(transkript_talere::talere_flat_tekst(lift_buf(segmenter), lift_buf(navn))))
 }
 
-/// Called by `PelmelorCoreMethods.TalereFlett` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.TalereFlett` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_talere_flett(perSpor: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&transkript_talere::talere_flett(lift_buf(perSpor))))
 }
 
-/// Called by `PelmelorCoreMethods.TalereFlett` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.TalereFlett` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_talere_flett_navneforslag(ferske: RustBuffer, leste: RustBuffer, forslag: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&transkript_talere::talere_flett_navneforslag(lift_buf(ferske), lift_buf(leste), lift_buf(forslag))))
 }
 
-/// Called by `PelmelorCoreMethods.TalereSamleKjenteNavn` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.TalereSamleKjenteNavn` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_talere_samle_kjente_navn(lister: RustBuffer, maks: u32, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&transkript_talere::talere_samle_kjente_navn(lift_buf(lister), maks)))
 }
 
-/// Called by `PelmelorCoreMethods.TalereSamleKjenteNavn` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.TalereSamleKjenteNavn` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_talere_standardnavn(mikNokler: RustBuffer, systemNokler: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&transkript_talere::talere_standardnavn(lift_buf(mikNokler), lift_buf(systemNokler))))
 }
 
-/// Called by `PelmelorCoreMethods.TalereTilordne` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.TalereTilordne` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_talere_tilordne(tekst: RustBuffer, talere: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&transkript_talere::talere_tilordne(lift_buf(tekst), lift_buf(talere))))
 }
 
-/// Called by `PelmelorCoreMethods.TalereTilordnePerSetning` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.TalereTilordnePerSetning` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_talere_tilordne_per_setning(tekst: RustBuffer, talere: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&transkript_talere::talere_tilordne_per_setning(lift_buf(tekst), lift_buf(talere))))
 }
 
-/// Called by `PelmelorCoreMethods.TalereVasketNavn` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.TalereVasketNavn` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_talere_vasket_navn(navn: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&transkript_talere::talere_vasket_navn(lift_string(navn))))
 }
 
-/// Called by `PelmelorCoreMethods.TekstAntallKlynger` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.TekstAntallKlynger` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_tekst_antall_klynger(s: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> u64 {
     call(_uniffi_out_err, || referat::tekst_antall_klynger(lift_string(s)))
 }
 
-/// Called by `PelmelorCoreMethods.TekstFjernTenking` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.TekstFjernTenking` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_tekst_fjern_tenking(tekst: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(referat::tekst_fjern_tenking(lift_string(tekst))))
 }
 
-/// Called by `PelmelorCoreMethods.TekstHentJsonObjekt` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.TekstHentJsonObjekt` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_tekst_hent_json_objekt(tekst: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(referat::tekst_hent_json_objekt(lift_string(tekst))))
 }
 
-/// Called by `PelmelorCoreMethods.TekstIngress` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.TekstIngress` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_tekst_ingress(sammendrag: RustBuffer, maksTegn: u32, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&referat::tekst_ingress(lift_string(sammendrag), maksTegn)))
 }
 
-/// Called by `PelmelorCoreMethods.TekstParseMarkdown` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.TekstParseMarkdown` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_tekst_parse_markdown(markdown: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&referat::tekst_parse_markdown(lift_string(markdown))))
 }
 
-/// Called by `PelmelorCoreMethods.TekstUtvid` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.TekstUtvid` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_tekst_utvid(tekst: RustBuffer, snippets: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(referat::tekst_utvid(lift_string(tekst), lift_buf(snippets))))
 }
 
-/// Called by `PelmelorCoreMethods.TomtilstandChat` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.TomtilstandChat` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_tomtilstand_chat(status: RustBuffer, ingenTale: i8, transkriptTomt: i8, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&konto_skjerm::tomtilstand_chat(lift_buf(status), lift_bool(ingenTale), lift_bool(transkriptTomt))))
 }
 
-/// Called by `PelmelorCoreMethods.TomtilstandInnsikt` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.TomtilstandInnsikt` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_tomtilstand_innsikt(status: RustBuffer, ingenTale: i8, transkriptTomt: i8, henter: i8, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&konto_skjerm::tomtilstand_innsikt(lift_buf(status), lift_bool(ingenTale), lift_bool(transkriptTomt), lift_bool(henter))))
 }
 
-/// Called by `PelmelorCoreMethods.TomtilstandKanSporre` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.TomtilstandKanSporre` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_tomtilstand_kan_sporre(dom: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> i8 {
     call(_uniffi_out_err, || lower_bool(konto_skjerm::tomtilstand_kan_sporre(lift_buf(dom))))
 }
 
-/// Called by `PelmelorCoreMethods.TomtilstandSammendrag` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.TomtilstandSammendrag` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_tomtilstand_sammendrag(status: RustBuffer, ingenTale: i8, transkriptTomt: i8, lager: i8, forKort: i8, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&konto_skjerm::tomtilstand_sammendrag(lift_buf(status), lift_bool(ingenTale), lift_bool(transkriptTomt), lift_bool(lager), lift_bool(forKort))))
 }
 
-/// Called by `PelmelorCoreMethods.TranskriptDelOpp` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.TranskriptDelOpp` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_transkript_del_opp(transkript: RustBuffer, maksTegn: u32, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&transkript_talere::transkript_del_opp(lift_string(transkript), maksTegn)))
 }
 
-/// Called by `PelmelorCoreMethods.TranskriptSegmentVed` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.TranskriptSegmentVed` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_transkript_segment_ved(tid: f64, starter: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&transkript_talere::transkript_segment_ved(tid, lift_buf(starter))))
 }
 
-/// Called by `PelmelorCoreMethods.TranskriptSettSammen` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.TranskriptSettSammen` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_transkript_sett_sammen(biter: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(transkript_talere::transkript_sett_sammen(lift_buf(biter))))
 }
 
-/// Called by `PelmelorCoreMethods.TranskriptTidsstempel` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.TranskriptTidsstempel` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_transkript_tidsstempel(sekunder: f64, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_string(transkript_talere::transkript_tidsstempel(sekunder)))
 }
 
-/// Called by `PelmelorCoreMethods.TranskriptTreff` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.TranskriptTreff` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_transkript_treff(tekster: RustBuffer, sok: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&transkript_talere::transkript_treff(lift_buf(tekster), lift_string(sok))))
 }
 
-/// Called by `PelmelorCoreMethods.VideoTilpasset` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.VideoTilpasset` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_video_tilpasset(bredde: i64, hoyde: i64, maksBredde: i64, maksHoyde: i64, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&notater_ord_lyd::video_tilpasset(bredde, hoyde, maksBredde, maksHoyde)))
 }
 
-/// Called by `PelmelorCoreMethods.VideoTilpassetStandard` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.VideoTilpassetStandard` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_video_tilpasset_standard(bredde: i64, hoyde: i64, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&notater_ord_lyd::video_tilpasset_standard(bredde, hoyde)))
 }
 
-/// Called by `PelmelorCoreMethods.YtringBeholdtInnledning` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.YtringBeholdtInnledning` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_ytring_beholdt_innledning(samplerate: u32, _uniffi_out_err: &mut RustCallStatus) -> u64 {
     call(_uniffi_out_err, || notater_ord_lyd::ytring_beholdt_innledning(samplerate))
 }
 
-/// Called by `PelmelorCoreMethods.YtringHaleSomKappes` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.YtringHaleSomKappes` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_ytring_hale_som_kappes(ytringRammer: u64, stilleRammer: u64, samplerate: u32, _uniffi_out_err: &mut RustCallStatus) -> u64 {
     call(_uniffi_out_err, || notater_ord_lyd::ytring_hale_som_kappes(ytringRammer, stilleRammer, samplerate))
 }
 
-/// Called by `PelmelorCoreMethods.YtringMinsteYtring` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.YtringMinsteYtring` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_ytring_minste_ytring(_uniffi_out_err: &mut RustCallStatus) -> f64 {
     call(_uniffi_out_err, || notater_ord_lyd::ytring_minste_ytring())
 }
 
-/// Called by `PelmelorCoreMethods.YtringSkalAvslutte` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.YtringSkalAvslutte` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_ytring_skal_avslutte(ytringslengdeSek: f64, stillhetSek: f64, _uniffi_out_err: &mut RustCallStatus) -> i8 {
     call(_uniffi_out_err, || lower_bool(notater_ord_lyd::ytring_skal_avslutte(ytringslengdeSek, stillhetSek)))
 }
 
-/// Called by `PelmelorCoreMethods.YtringStoygulvStart` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.YtringStoygulvStart` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_ytring_stoygulv_start(_uniffi_out_err: &mut RustCallStatus) -> f32 {
     call(_uniffi_out_err, || notater_ord_lyd::ytring_stoygulv_start())
 }
 
-/// Called by `PelmelorCoreMethods.YtringVadSteg` (pelmelor_core/Pelmelor.Core.4.cs).
+/// Called by `PelmelorCoreMethods.YtringVadSteg` (pelmelor_core/PelmelorCoreMethods.Referatmallager-Ytring.cs).
 #[unsafe(no_mangle)]
 pub extern "C" fn uniffi_pelmelor_core_fn_func_ytring_vad_steg(stoygulv: f32, rammer: RustBuffer, _uniffi_out_err: &mut RustCallStatus) -> RustBuffer {
     call(_uniffi_out_err, || lower_buf(&notater_ord_lyd::ytring_vad_steg(stoygulv, lift_buf(rammer))))

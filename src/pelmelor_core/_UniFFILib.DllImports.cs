@@ -1135,7 +1135,7 @@ public static extern void ffi_pelmelor_core_rustbuffer_free(RustBuffer buf,ref U
 public static extern RustBuffer ffi_pelmelor_core_rustbuffer_reserve(RustBuffer buf, ulong additional,ref UniffiRustCallStatus _uniffi_out_err
     );
     /// <summary>
-    /// The checksums that uniffiCheckApiChecksums (_UniFFILib.2.cs) compares, in the same order.
+    /// The checksums that uniffiCheckApiChecksums (_UniFFILib.Checksums.cs) compares, in the same order.
     /// </summary>
     [DllImport("pelmelor_core", CallingConvention = CallingConvention.Cdecl)]
 public static extern ushort uniffi_pelmelor_core_checksum_func_avspilling_driftsgrense(
