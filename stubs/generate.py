@@ -28,7 +28,8 @@ import re
 import sys
 from collections import OrderedDict
 
-TOOLS = os.path.dirname(os.path.abspath(__file__))
+STUBS_DIR = os.path.dirname(os.path.abspath(__file__))
+CONTRACT_VERSION = 29  # stubffi's UNIFFI_CONTRACT_VERSION
 WARNINGS = []
 
 
@@ -256,20 +257,20 @@ def ffi_type(cs):
     return FFI_TYPES[cs]
 
 
-class T:
+class WireType:
     """A wire type: kind is prim/string/bytes/opt/seq/map/named."""
 
     def __init__(self, kind, *args):
         self.kind, self.args = kind, args
 
     def __eq__(self, o):
-        return isinstance(o, T) and (self.kind, self.args) == (o.kind, o.args)
+        return isinstance(o, WireType) and (self.kind, self.args) == (o.kind, o.args)
 
     def __hash__(self):
         return hash((self.kind, self.args))
 
     def __repr__(self):
-        return f'T({self.kind}, {self.args})'
+        return f'WireType({self.kind}, {self.args})'
 
 
 class Model:
@@ -283,7 +284,7 @@ class Model:
         return set(self.types) | set(self.objects.values()) | set(self.callbacks)
 
     def parse_conv(self, s):
-        """Converter name suffix (after 'FfiConverter') -> T."""
+        """Converter name suffix (after 'FfiConverter') -> WireType."""
         res = [t for t, rest in self._parse(s) if rest == '']
         if not res:
             raise ValueError(f'cannot read converter FfiConverter{s}')
@@ -292,31 +293,31 @@ class Model:
     def _parse(self, s):
         out = []
         if s.startswith('String'):
-            out.append((T('string'), s[6:]))
+            out.append((WireType('string'), s[6:]))
         if s.startswith('ByteArray'):
-            out.append((T('bytes'), s[9:]))
+            out.append((WireType('bytes'), s[9:]))
         for k, v in PRIMS.items():
             if s.startswith(k):
-                out.append((T('prim', v), s[len(k):]))
+                out.append((WireType('prim', v), s[len(k):]))
         if s.startswith('Optional'):
-            out += [(T('opt', t), r) for t, r in self._parse(s[8:])]
+            out += [(WireType('opt', t), r) for t, r in self._parse(s[8:])]
         if s.startswith('Sequence'):
-            out += [(T('seq', t), r) for t, r in self._parse(s[8:])]
+            out += [(WireType('seq', t), r) for t, r in self._parse(s[8:])]
         for pre in ('Dictionary', 'Map'):
             if s.startswith(pre):
                 for kt, r in self._parse(s[len(pre):]):
-                    out += [(T('map', kt, vt), r2) for vt, r2 in self._parse(r)]
+                    out += [(WireType('map', kt, vt), r2) for vt, r2 in self._parse(r)]
         if s.startswith('Type'):
             rest = s[4:]
             matched = False
             for name in sorted(self.known(), key=len, reverse=True):
                 if rest.startswith(name):
-                    out.append((T('named', name), rest[len(name):]))
+                    out.append((WireType('named', name), rest[len(name):]))
                     matched = True
             if not matched:
                 m = re.match(r'[A-Za-z0-9_]+', rest)
                 if m:
-                    out.append((T('named', m.group(0)), rest[len(m.group(0)):]))
+                    out.append((WireType('named', m.group(0)), rest[len(m.group(0)):]))
         return out
 
     def rust(self, t):
@@ -353,7 +354,7 @@ class Model:
     def uses_map(self, t):
         if t.kind == 'map':
             return True
-        return any(self.uses_map(a) for a in t.args if isinstance(a, T))
+        return any(self.uses_map(a) for a in t.args if isinstance(a, WireType))
 
     def has_default(self, t, seen=()):
         if t.kind in ('prim', 'string', 'bytes', 'opt', 'seq', 'map'):
@@ -388,15 +389,15 @@ class Model:
             if td.kind in ('union', 'error'):
                 return all(self.plain(ft, seen + (name,)) for v in td.variants for _, ft in v[2])
             return True
-        return all(self.plain(a, seen) for a in t.args if isinstance(a, T))
+        return all(self.plain(a, seen) for a in t.args if isinstance(a, WireType))
 
 
 class TypeDef:
     def __init__(self, name, kind, where):
         self.name, self.kind, self.where = name, kind, where
-        self.fields = []  # record: [(cs name, T)]
+        self.fields = []  # record: [(cs name, WireType)]
         self.members = []  # enum: [(rust name, wire value)]
-        self.variants = []  # union/error: [(tag, variant name, [(cs field name, T)])]
+        self.variants = []  # union/error: [(tag, variant name, [(cs field name, WireType)])]
         self.flat_error = False
 
 
@@ -404,7 +405,7 @@ class Callback:
     def __init__(self, name):
         self.name = name
         self.init_fn = None
-        self.methods = []  # [(cs field name, [(arg name, T)], ret T or None, out ffi type)]
+        self.methods = []  # [(cs field name, [(arg name, WireType)], ret WireType or None, out ffi type)]
 
 
 # ------------------------------------------------------------------------------------------
@@ -560,7 +561,6 @@ def parse_model(srcs):
             if wt != rt:
                 warn(f'{name}: Write and Read disagree ({len(wt)} vs {len(rt)} fields); Read is the reference for names where it names them')
             names = [written_field(a) for _, a in writes]
-            rnames = [re.match(r'\s*@?(\w+)\s*:', a) for a in re.findall(r'(?:^|[(,])\s*(@?\w+\s*:\s*FfiConverter)', read)]
             if wt == rt or not rt:
                 td.fields = [(n or f'field{i}', t) for i, (n, t) in enumerate(zip(names, wt))]
             else:
@@ -769,23 +769,23 @@ def parse_callbacks(srcs, model, externs, lib):
 def cs_type(model, cs):
     cs = cs.strip().replace('global::', '')
     if cs.endswith('?'):
-        return T('opt', cs_type(model, cs[:-1]))
+        return WireType('opt', cs_type(model, cs[:-1]))
     if cs == 'byte[]':
-        return T('bytes')
+        return WireType('bytes')
     if cs.endswith('[]'):
-        return T('seq', cs_type(model, cs[:-2]))
+        return WireType('seq', cs_type(model, cs[:-2]))
     m = re.match(r'(?:System\.Collections\.Generic\.)?(?:Dictionary|IDictionary)<(.+)>$', cs)
     if m:
         k, v = split_top(m.group(1))
-        return T('map', cs_type(model, k), cs_type(model, v))
+        return WireType('map', cs_type(model, k), cs_type(model, v))
     m = re.match(r'(?:List|IList|IEnumerable)<(.+)>$', cs)
     if m:
-        return T('seq', cs_type(model, m.group(1)))
+        return WireType('seq', cs_type(model, m.group(1)))
     if cs in ('string', 'String'):
-        return T('string')
+        return WireType('string')
     if cs in CS_PRIMS:
-        return T('prim', CS_PRIMS[cs])
-    return T('named', cs.split('.')[-1])
+        return WireType('prim', CS_PRIMS[cs])
+    return WireType('named', cs.split('.')[-1])
 
 
 # ------------------------------------------------------------------------------------------
@@ -904,7 +904,7 @@ def derives(model, t_fields):
 def emit_record(model, td, L):
     types = [ft for _, ft in td.fields]
     d = derives(model, types)
-    if model.has_default(T('named', td.name)):
+    if model.has_default(WireType('named', td.name)):
         d.append('Default')
     L.append(f'/// C# record `{td.name}` ({td.where}).')
     if d:
@@ -981,7 +981,7 @@ def emit_union(model, td, L):
             inner = ', '.join(f'{rust_ident(snake(n))}: {model.rust(ft)}' for n, ft in fields)
             L.append(f'    {vname} {{ {inner} }},')
     L.append('}')
-    if td.kind == 'union' and td.variants and model.has_default(T('named', td.name)):
+    if td.kind == 'union' and td.variants and model.has_default(WireType('named', td.name)):
         tag, vname, fields = td.variants[0]
         L.append('')
         L.append(f'impl Default for {td.name} {{')
@@ -1170,7 +1170,7 @@ def build_fns(model, externs, calls, lib, parts):
                 model.objects[obj] = pascal(obj)
         cargs = c.args
         if kind in ('method',):
-            recv, params = params[0], params[1:]
+            params = params[1:]
             cargs = c.args[1:]
         elif kind in ('clone', 'free'):
             fns.append(Fn(ex, kind, module_of_objects(lib), None, model.objects[obj], params, None, None, c))
@@ -1189,7 +1189,7 @@ def build_fns(model, externs, calls, lib, parts):
             typed.append((pname, model.parse_conv(conv)))
         ret = None
         if kind == 'constructor':
-            ret = T('named', model.objects[obj])
+            ret = WireType('named', model.objects[obj])
         elif ex.ret != 'void':
             if c.ret:
                 ret = model.parse_conv(c.ret)
@@ -1197,7 +1197,7 @@ def build_fns(model, externs, calls, lib, parts):
                 f = ffi_type(ex.ret)
                 if f == 'RustBuffer':
                     warn(f'{native}: result converter not found; taken as String')
-                    ret = T('string')
+                    ret = WireType('string')
                 else:
                     ret = model.parse_conv(FFI_TO_PRIM[f]) if f in FFI_TO_PRIM else None
         if kind == 'func':
@@ -1419,7 +1419,7 @@ def emit_lib(lib, modules, extra, minimal):
 def main():
     ap = argparse.ArgumentParser(description=__doc__, formatter_class=argparse.RawDescriptionHelpFormatter)
     ap.add_argument('lib')
-    ap.add_argument('--repo', default=os.path.dirname(TOOLS))
+    ap.add_argument('--repo', default=os.path.dirname(STUBS_DIR))
     g = ap.add_mutually_exclusive_group()
     g.add_argument('--minimal', action='store_true')
     g.add_argument('--full', action='store_true')
@@ -1434,8 +1434,8 @@ def main():
 
     externs = parse_externs(srcs)
     checksums, contract = parse_checksums(srcs)
-    if contract not in (None, 29):
-        warn(f'the C# expects contract version {contract}, stubffi gives 29')
+    if contract not in (None, CONTRACT_VERSION):
+        warn(f'the C# expects contract version {contract}, stubffi gives {CONTRACT_VERSION}')
     declared = [n for n in externs if '_checksum_' in n]
     for n in declared:
         if n not in checksums:
@@ -1464,7 +1464,7 @@ def main():
     for f in fns:
         if f.kind in ('clone', 'free'):
             continue
-        for t in [t for _, t in f.params] + ([f.ret] if f.ret else []) + ([T('named', f.error)] if f.error else []):
+        for t in [t for _, t in f.params] + ([f.ret] if f.ret else []) + ([WireType('named', f.error)] if f.error else []):
             check_known(model, t, f.ex.name)
     cbs = [cb for cb in model.callbacks.values() if cb.init_fn is not None]
 
@@ -1500,7 +1500,7 @@ def check_known(model, t, where):
         if n not in model.types and n not in model.callbacks and n not in model.objects.values():
             warn(f'{where}: type {n} has no converter in the built files')
     for a in t.args:
-        if isinstance(a, T):
+        if isinstance(a, WireType):
             check_known(model, a, where)
 
 

@@ -15,7 +15,8 @@ mod tekst;
 mod vakt;
 
 use self::json::{normaliser_id, FORMATVERSJON};
-use self::tekst::{er_innebygd, grenser, problemer, STANDARD};
+use self::tekst::{er_innebygd, grenser, problemer};
+pub(crate) use self::tekst::STANDARD;
 use crate::types::*;
 
 fn ugyldig(felt: &str) -> Malfeil {
@@ -618,38 +619,37 @@ pub fn referatmallager_venter_paa_sending(fil: Mallagerfil, id: String) -> bool 
 // templates again, fixed template; `neste` gives the step to send, `svar` takes its answer.
 
 pub fn referatmalsynk_driftlinjer(resultat: Malsynkresultat) -> Vec<String> {
-    let r = resultat;
     let mut ut = Vec::new();
     let sortert = |m: &std::collections::HashMap<String, String>| {
         let mut v: Vec<(String, String)> = m.iter().map(|(a, b)| (a.clone(), b.clone())).collect();
         v.sort();
         v
     };
-    if !r.sendt.is_empty() {
-        ut.push(format!("Sendt til kontoen: {}", r.sendt.join(", ")));
+    if !resultat.sendt.is_empty() {
+        ut.push(format!("Sendt til kontoen: {}", resultat.sendt.join(", ")));
     }
-    if !r.slettet.is_empty() {
-        ut.push(format!("Slettet fra kontoen: {}", r.slettet.join(", ")));
+    if !resultat.slettet.is_empty() {
+        ut.push(format!("Slettet fra kontoen: {}", resultat.slettet.join(", ")));
     }
-    for (id, felt) in sortert(&r.avviste) {
+    for (id, felt) in sortert(&resultat.avviste) {
         ut.push(format!("Avvist av kontoen: {id} ({felt})"));
     }
-    if !r.malgrense.is_empty() {
-        ut.push(format!("Kontoen har nådd grensen for antall maler: {}", r.malgrense.join(", ")));
+    if !resultat.malgrense.is_empty() {
+        ut.push(format!("Kontoen har nådd grensen for antall maler: {}", resultat.malgrense.join(", ")));
     }
-    for (id, grunn) in sortert(&r.hoppet_over) {
+    for (id, grunn) in sortert(&resultat.hoppet_over) {
         ut.push(format!("Hoppet over {id}: {grunn}"));
     }
-    if r.hentet {
+    if resultat.hentet {
         ut.push("Hentet malene fra kontoen".into());
     }
-    if r.feilet {
+    if resultat.feilet {
         ut.push("Noe feilet og prøves igjen i neste runde".into());
     }
-    if let Some(status) = r.stoppet {
+    if let Some(status) = resultat.stoppet {
         ut.push(format!("Runden stoppet på svar med status {status}"));
     }
-    if r.utenfor_fase {
+    if resultat.utenfor_fase {
         ut.push("Fikk et svar som ikke hørte til runden".into());
     }
     ut

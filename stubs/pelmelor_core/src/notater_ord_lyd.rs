@@ -228,19 +228,19 @@ pub fn lyd_del_opp_kort(samples: Vec<f32>, sample_rate: i64) -> Vec<Lydbit> {
     del_opp(&samples, sample_rate, 30.0, 5.0)
 }
 
-fn del_opp(samples: &[f32], rate: i64, mal: f64, sok: f64) -> Vec<Lydbit> {
+fn del_opp(samples: &[f32], rate: i64, maal: f64, sok: f64) -> Vec<Lydbit> {
     let lengde = samples.len();
     if lengde == 0 {
         return Vec::new();
     }
     let rate = rate.max(1) as f64;
-    let mal_n = ((mal * rate) as usize).max(1);
-    let sok_n = ((sok.max(0.0) * rate) as usize).min(mal_n);
+    let maal_n = ((maal * rate) as usize).max(1);
+    let sok_n = ((sok.max(0.0) * rate) as usize).min(maal_n);
     let blokk = ((rate / 20.0) as usize).max(1); // 50 ms
     let mut biter = Vec::new();
     let mut start = 0;
-    while lengde - start > mal_n {
-        let slutt = start + mal_n;
+    while lengde - start > maal_n {
+        let slutt = start + maal_n;
         let laveste = (slutt - sok_n).max(start);
         let (mut kutt, mut stillest) = (slutt, f32::INFINITY);
         let mut b = slutt;

@@ -11,6 +11,7 @@ mod sprak;
 
 use std::collections::{HashMap, HashSet};
 
+use crate::maler::STANDARD;
 use crate::types::*;
 use stubffi::json;
 
@@ -20,7 +21,7 @@ const TELEFONTAK: i64 = 150;
 const INGEN_INNSIKT: &str = "Ingen innsikt";
 const FORMAT: &str = "Begynn med en kort tittel på formen «# Tittel». Bruk overskriftene fra malen på formen «## Overskrift», i samme rekkefølge. Skriv oppgaver som «- [ ] oppgave».";
 
-fn ord(tekst: &str) -> i64 {
+fn ordtall(tekst: &str) -> i64 {
     tekst.split_whitespace().count() as i64
 }
 
@@ -88,16 +89,16 @@ fn setninger(tekst: &str) -> Vec<String> {
 
 pub fn iphone_chatkontekst_velg(transkript: String, referat: String, sporsmal: String, maks_ord: i64) -> Chatkontekst {
     let maks = maks_ord.max(0);
-    if ord(&transkript) <= maks {
+    if ordtall(&transkript) <= maks {
         return Chatkontekst { tekst: transkript.trim().to_string(), er_utdrag: false };
     }
     // The summary if it takes at most half the room, then the sentences that share most words with
     // the question, in the order of the transcript.
     let mut deler = Vec::new();
     let mut brukt = 0;
-    if !referat.trim().is_empty() && ord(&referat) <= maks / 2 {
+    if !referat.trim().is_empty() && ordtall(&referat) <= maks / 2 {
         deler.push(referat.trim().to_string());
-        brukt = ord(&referat);
+        brukt = ordtall(&referat);
     }
     let sporsord = nokkelord(&sporsmal);
     let biter = setninger(&transkript);
@@ -105,9 +106,9 @@ pub fn iphone_chatkontekst_velg(transkript: String, referat: String, sporsmal: S
     rekke.sort_by_key(|&i| std::cmp::Reverse(nokkelord(&biter[i]).intersection(&sporsord).count()));
     let mut valgt = vec![false; biter.len()];
     for i in rekke {
-        if brukt + ord(&biter[i]) <= maks {
+        if brukt + ordtall(&biter[i]) <= maks {
             valgt[i] = true;
-            brukt += ord(&biter[i]);
+            brukt += ordtall(&biter[i]);
         }
     }
     let utdrag: Vec<&str> = biter.iter().zip(&valgt).filter(|(_, v)| **v).map(|(b, _)| b.as_str()).collect();
@@ -120,7 +121,7 @@ pub fn iphone_chatkontekst_velg(transkript: String, referat: String, sporsmal: S
 // The phone pipeline.
 
 pub fn iphone_prompter_chat_maks_ord(maks_ord_per_bit: i64, sporsmal: String) -> i64 {
-    (maks_ord_per_bit - CHAT_RESERVE_ORD - ord(&sporsmal)).max(0)
+    (maks_ord_per_bit - CHAT_RESERVE_ORD - ordtall(&sporsmal)).max(0)
 }
 
 pub fn iphone_prompter_chat_melding(kontekst: String, sporsmal: String) -> String {
@@ -140,7 +141,7 @@ pub fn iphone_prompter_chatforsok() -> Vec<Chatforsok> {
 /// The words the prompt takes beside the transcript: the template text and the language rule.
 pub fn iphone_prompter_ekstra_ord(spraak: String, lost: LostMal, tak: Option<i64>) -> i64 {
     let regel = sprak::regel(&spraak, lost.egen);
-    ord(&iphone_prompter_maltekst(lost, tak).tekst) + ord(&regel)
+    ordtall(&iphone_prompter_maltekst(lost, tak).tekst) + ordtall(&regel)
 }
 
 /// Model units (about four characters each) of the text, word by word.
@@ -171,7 +172,7 @@ pub fn iphone_prompter_grenser() -> Lokalgrenser {
 
 /// The instruction for a step with the standard template and no cap.
 pub fn iphone_prompter_instruks(steg: LokaltSteg, spraak: String) -> String {
-    iphone_prompter_instruks_for(steg, spraak, mal::innebygd("standard"), None)
+    iphone_prompter_instruks_for(steg, spraak, mal::innebygd(STANDARD), None)
 }
 
 pub fn iphone_prompter_instruks_for(steg: LokaltSteg, spraak: String, lost: LostMal, tak: Option<i64>) -> String {
@@ -209,14 +210,14 @@ pub fn iphone_prompter_maltekst(lost: LostMal, tak: Option<i64>) -> Maltekst {
     let mut seksjoner = mal::seksjoner(&lost);
     let full = mal::tekst(&seksjoner);
     let mut svar = Maltekst { tekst: full.clone(), kortet: false, kappet: false, over_tak: false };
-    let Some(tak) = tak.filter(|t| ord(&full) > *t) else { return svar };
+    let Some(tak) = tak.filter(|t| ordtall(&full) > *t) else { return svar };
     svar.over_tak = true;
     for s in &mut seksjoner {
         s.instruks = mal::forste_setning(&s.instruks);
     }
     svar.tekst = mal::tekst(&seksjoner);
     svar.kortet = svar.tekst != full;
-    while ord(&svar.tekst) > tak && !seksjoner.is_empty() {
+    while ordtall(&svar.tekst) > tak && !seksjoner.is_empty() {
         seksjoner.pop();
         svar.tekst = mal::tekst(&seksjoner);
         svar.kappet = true;
@@ -235,7 +236,7 @@ pub fn iphone_prompter_malvaktlinje(svar: Malvaktsvar, lost: LostMal, motor: Str
     }
     if maltekst.kortet { linje.push_str(", malen kortet"); }
     if maltekst.kappet { linje.push_str(", malen kappet"); }
-    linje.push_str(&format!(", svar på {} ord: ", ord(&svar.tekst)));
+    linje.push_str(&format!(", svar på {} ord: ", ordtall(&svar.tekst)));
     let tall = [
         ("ordrett", svar.ordrett), ("innhold", svar.innhold), ("oppgave", svar.oppgave), ("plass", svar.plass),
         ("lagt til", svar.lagt_til), ("innfelt", svar.innfelt), ("sammenslått", svar.sammenslatt),
@@ -367,7 +368,7 @@ pub fn iphone_tekstpuss_stil(knapp: String) -> Tekstpussstil {
 // Tidying the task list of a summary; the variants without a template use the standard one.
 
 pub fn oppgaverydding_bruker(markdown: String) -> String {
-    oppgaverydding_bruker_for(markdown, mal::innebygd("standard"))
+    oppgaverydding_bruker_for(markdown, mal::innebygd(STANDARD))
 }
 
 pub fn oppgaverydding_bruker_for(markdown: String, lost: LostMal) -> String {
@@ -377,7 +378,7 @@ pub fn oppgaverydding_bruker_for(markdown: String, lost: LostMal) -> String {
 }
 
 pub fn oppgaverydding_flett(markdown: String, svar: String) -> String {
-    oppgaverydding_flett_for(markdown, svar, mal::innebygd("standard"))
+    oppgaverydding_flett_for(markdown, svar, mal::innebygd(STANDARD))
 }
 
 pub fn oppgaverydding_flett_for(markdown: String, svar: String, lost: LostMal) -> String {
@@ -390,7 +391,7 @@ pub fn oppgaverydding_system() -> String {
 
 /// Whether the task list needs tidying: items that repeat or are not written as «- [ ] oppgave».
 pub fn oppgaverydding_trenger(markdown: String) -> bool {
-    oppgaverydding_trenger_for(markdown, mal::innebygd("standard"))
+    oppgaverydding_trenger_for(markdown, mal::innebygd(STANDARD))
 }
 
 pub fn oppgaverydding_trenger_for(markdown: String, lost: LostMal) -> bool {

@@ -14,7 +14,7 @@ use crate::types::*;
 mod tall;
 mod tekst;
 
-use tekst::{kutt, normalisert, oppgave, ord, punkt, uten_markorer, uten_tenking};
+use tekst::{kutt, normalisert, oppgave, ordtall, punkt, uten_markorer, uten_tenking};
 
 /// Characters of transcript that a local model takes in one piece.
 const MAKS_TEGN_LOKAL: u32 = 12_000;
@@ -168,7 +168,7 @@ pub fn iphone_referatformat_del_opp(tekst: String, maks_ord: i64) -> Vec<String>
 /// that the end of a long meeting is there as well as its start.
 pub fn iphone_referatformat_jevnt_utvalg(tekst: String, maks_ord: i64) -> String {
     let maks = maks_ord.max(0) as usize;
-    let totalt = ord(&tekst);
+    let totalt = ordtall(&tekst);
     if totalt <= maks {
         return tekst.trim().to_string();
     }
@@ -184,7 +184,7 @@ pub fn iphone_referatformat_jevnt_utvalg(tekst: String, maks_ord: i64) -> String
     loop {
         let valgt: Vec<&str> =
             (0..antall).map(|j| biter[if antall > 1 { j * siste / (antall - 1) } else { siste }].as_str()).collect();
-        if valgt.iter().map(|bit| ord(bit)).sum::<usize>() <= maks {
+        if valgt.iter().map(|bit| ordtall(bit)).sum::<usize>() <= maks {
             return valgt.join("\n");
         }
         antall -= 1;
@@ -539,7 +539,7 @@ fn malnavn(linje: &str, overskrifter: &[String]) -> Option<String> {
 /// A line that is all bold and short, with no full stop: a heading written as bold text.
 fn fet_linje(l: &str) -> Option<&str> {
     let indre = l.trim_end_matches(':').strip_prefix("**")?.strip_suffix("**")?.trim().trim_end_matches(':');
-    (!indre.is_empty() && !indre.contains("**") && !indre.ends_with('.') && ord(indre) <= 8).then_some(indre)
+    (!indre.is_empty() && !indre.contains("**") && !indre.ends_with('.') && ordtall(indre) <= 8).then_some(indre)
 }
 
 fn reparer_linje(linje: &str, overskrifter: &[String]) -> String {
@@ -592,8 +592,8 @@ fn er_ekko(svar: &str, instruksjon: &str) -> bool {
     let svar = normalisert(svar);
     let inst = normalisert(instruksjon);
     !inst.is_empty()
-        && ((ord(&svar) >= 4 && inst.contains(&svar))
-            || instruksjon.lines().map(normalisert).any(|l| ord(&l) >= 6 && svar.contains(&l)))
+        && ((ordtall(&svar) >= 4 && inst.contains(&svar))
+            || instruksjon.lines().map(normalisert).any(|l| ordtall(&l) >= 6 && svar.contains(&l)))
 }
 
 fn valider(svar: &str, instruksjon: &str, overskrifter: &[String]) -> Referatvalidering {
@@ -663,7 +663,7 @@ fn bestemt(kode: &str) -> Option<String> {
 }
 
 fn dom(tekst: &str, forventet: &str, detektor: &Spraakdetektor) -> Spraakdom {
-    if ord(tekst) < MINSTE_ORD_FOR_SPRAAK || bestemt(forventet).is_none() {
+    if ordtall(tekst) < MINSTE_ORD_FOR_SPRAAK || bestemt(forventet).is_none() {
         return Spraakdom::Ukjent;
     }
     match bestemt(&detektor.dominerende(tekst.to_string())) {
@@ -677,7 +677,7 @@ fn fasit(bestilt: &str, transkript: &str, detektor: &Spraakdetektor) -> Option<S
     if let Some(kode) = bestemt(bestilt) {
         return Some(kode);
     }
-    if ord(transkript) < MINSTE_ORD_FOR_SPRAAK {
+    if ordtall(transkript) < MINSTE_ORD_FOR_SPRAAK {
         return None;
     }
     bestemt(&detektor.dominerende(transkript.to_string()))

@@ -7,6 +7,7 @@
 
 use std::collections::HashMap;
 
+use crate::notater_ord_lyd::iphone_stillhetsvakt_grenser;
 use crate::types::*;
 
 mod gladia;
@@ -118,9 +119,11 @@ pub fn iphone_segmentvakt_er_ikke_tale_markor(tekst: String) -> bool {
 }
 
 /// A marker, or a segment the recognizer itself rates as silence: no-speech probability above
-/// 0.6 with an average log probability below -1 (or none).
+/// the silence guard's 0.6 with an average log probability below its -1 (or none).
 pub fn iphone_segmentvakt_er_ikke_tale(tekst: String, no_speech: f32, snitt_logprob: Option<f32>) -> bool {
-    iphone_segmentvakt_er_ikke_tale_markor(tekst) || (no_speech > 0.6 && snitt_logprob.is_none_or(|l| l < -1.0))
+    let grenser = iphone_stillhetsvakt_grenser();
+    iphone_segmentvakt_er_ikke_tale_markor(tekst)
+        || (no_speech > grenser.no_speech_terskel && snitt_logprob.is_none_or(|l| l < grenser.logprob_terskel))
 }
 
 /// Segments that repeat the text of the segment kept before them (a recognizer stuck in a loop).

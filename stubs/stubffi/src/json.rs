@@ -280,11 +280,11 @@ fn write_value(v: &Value, out: &mut String, indent: Option<usize>) {
 /// Reads one JSON document (surrounding white space allowed). The error names what was wrong
 /// and the byte offset.
 pub fn parse(text: &str) -> Result<Value, String> {
-    let mut p = Parser { s: text.as_bytes(), pos: 0, text };
+    let mut p = Parser { bytes: text.as_bytes(), pos: 0, text };
     p.skip_ws();
     let v = p.value(0)?;
     p.skip_ws();
-    if p.pos != p.s.len() {
+    if p.pos != p.bytes.len() {
         return Err(p.err("text after the document"));
     }
     Ok(v)
@@ -293,7 +293,7 @@ pub fn parse(text: &str) -> Result<Value, String> {
 const MAX_DEPTH: usize = 512;
 
 struct Parser<'a> {
-    s: &'a [u8],
+    bytes: &'a [u8],
     pos: usize,
     text: &'a str,
 }
@@ -304,13 +304,13 @@ impl Parser<'_> {
     }
 
     fn skip_ws(&mut self) {
-        while let Some(b' ' | b'\t' | b'\n' | b'\r') = self.s.get(self.pos) {
+        while let Some(b' ' | b'\t' | b'\n' | b'\r') = self.bytes.get(self.pos) {
             self.pos += 1;
         }
     }
 
     fn eat(&mut self, lit: &str) -> bool {
-        if self.s[self.pos..].starts_with(lit.as_bytes()) {
+        if self.bytes[self.pos..].starts_with(lit.as_bytes()) {
             self.pos += lit.len();
             true
         } else {
@@ -322,7 +322,7 @@ impl Parser<'_> {
         if depth > MAX_DEPTH {
             return Err(self.err("nesting too deep"));
         }
-        match self.s.get(self.pos) {
+        match self.bytes.get(self.pos) {
             None => Err(self.err("unexpected end")),
             Some(b'{') => self.object(depth),
             Some(b'[') => self.array(depth),
@@ -344,7 +344,7 @@ impl Parser<'_> {
         }
         loop {
             self.skip_ws();
-            if self.s.get(self.pos) != Some(&b'"') {
+            if self.bytes.get(self.pos) != Some(&b'"') {
                 return Err(self.err("expected a key"));
             }
             let key = self.string()?;
@@ -389,12 +389,12 @@ impl Parser<'_> {
 
     fn number(&mut self) -> Result<Value, String> {
         let start = self.pos;
-        if self.s[self.pos] == b'-' {
+        if self.bytes[self.pos] == b'-' {
             self.pos += 1;
         }
         let digits = |p: &mut Self| {
             let from = p.pos;
-            while let Some(b'0'..=b'9') = p.s.get(p.pos) {
+            while let Some(b'0'..=b'9') = p.bytes.get(p.pos) {
                 p.pos += 1;
             }
             p.pos > from
@@ -402,15 +402,15 @@ impl Parser<'_> {
         if !digits(self) {
             return Err(self.err("expected a digit"));
         }
-        if self.s.get(self.pos) == Some(&b'.') {
+        if self.bytes.get(self.pos) == Some(&b'.') {
             self.pos += 1;
             if !digits(self) {
                 return Err(self.err("expected a digit after '.'"));
             }
         }
-        if let Some(b'e' | b'E') = self.s.get(self.pos) {
+        if let Some(b'e' | b'E') = self.bytes.get(self.pos) {
             self.pos += 1;
-            if let Some(b'+' | b'-') = self.s.get(self.pos) {
+            if let Some(b'+' | b'-') = self.bytes.get(self.pos) {
                 self.pos += 1;
             }
             if !digits(self) {
@@ -421,7 +421,7 @@ impl Parser<'_> {
     }
 
     fn hex4(&mut self) -> Result<u32, String> {
-        let hex = self.s.get(self.pos..self.pos + 4).ok_or_else(|| self.err("short \\u escape"))?;
+        let hex = self.bytes.get(self.pos..self.pos + 4).ok_or_else(|| self.err("short \\u escape"))?;
         let hex = std::str::from_utf8(hex).map_err(|_| self.err("bad \\u escape"))?;
         let n = u32::from_str_radix(hex, 16).map_err(|_| self.err("bad \\u escape"))?;
         self.pos += 4;
@@ -433,14 +433,14 @@ impl Parser<'_> {
         let mut out = String::new();
         loop {
             let run = self.pos;
-            while let Some(&b) = self.s.get(self.pos) {
+            while let Some(&b) = self.bytes.get(self.pos) {
                 if b == b'"' || b == b'\\' || b < 0x20 {
                     break;
                 }
                 self.pos += 1;
             }
             out.push_str(&self.text[run..self.pos]);
-            match self.s.get(self.pos) {
+            match self.bytes.get(self.pos) {
                 None => return Err(self.err("unterminated string")),
                 Some(b'"') => {
                     self.pos += 1;
@@ -448,7 +448,7 @@ impl Parser<'_> {
                 }
                 Some(b'\\') => {
                     self.pos += 1;
-                    let c = *self.s.get(self.pos).ok_or_else(|| self.err("unterminated string"))?;
+                    let c = *self.bytes.get(self.pos).ok_or_else(|| self.err("unterminated string"))?;
                     self.pos += 1;
                     match c {
                         b'"' => out.push('"'),

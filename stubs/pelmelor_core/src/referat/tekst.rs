@@ -25,7 +25,7 @@ pub fn normalisert(s: &str) -> String {
     s.split_whitespace().collect::<Vec<_>>().join(" ").to_lowercase()
 }
 
-pub fn ord(s: &str) -> usize {
+pub fn ordtall(s: &str) -> usize {
     s.split_whitespace().count()
 }
 
