@@ -155,7 +155,7 @@ public class EngineTests : IDisposable
     {
         File.WriteAllBytes(Sti("kort.pcm"), Pcm16(Stille(0.25)));
 
-        Assert.Equal(16000UL, PelmelorTaleMethods.AntallSamplesIFil(Wav("ett.wav", Stille(1)), Lydformat.Wav));
+        Assert.Equal((ulong)Rate, PelmelorTaleMethods.AntallSamplesIFil(Wav("ett.wav", Stille(1)), Lydformat.Wav));
         Assert.Equal(4000UL, PelmelorTaleMethods.AntallSamplesIFil(Sti("kort.pcm"), Lydformat.Pcm16));
         Assert.Throws<Talefeil.Lydfil>(() => PelmelorTaleMethods.AntallSamplesIFil(Sti("kort.pcm"), Lydformat.Wav));
     }

@@ -59,7 +59,8 @@ public class SkyTests
         Assert.Equal(norm, Sky.EpostIToken(inn.token));
         Assert.Equal(norm, Sky.SubIToken(inn.token));
         var utlop = PelmelorApiMethods.UtlopIToken(inn.token)!.Value;
-        Assert.InRange(utlop - DateTimeOffset.UtcNow.ToUnixTimeSeconds(), 3590, 3600);
+        var levetid = (long)Sky.BindingensLevetid.TotalSeconds;
+        Assert.InRange(utlop - DateTimeOffset.UtcNow.ToUnixTimeSeconds(), levetid - 10, levetid);
         Assert.Equal(Base64Url(SHA256.HashData(System.Text.Encoding.ASCII.GetBytes(verifikator))), Sky.Kodeutfordring(verifikator));
     }
 
