@@ -83,7 +83,7 @@ impl Value {
     /// A number with no fractional part, as i64.
     pub fn as_i64(&self) -> Option<i64> {
         match self {
-            Value::Number(n) if n.fract() == 0.0 && n.abs() < 9.3e18 => Some(*n as i64),
+            Value::Number(n) if n.fract() == 0.0 && (i64::MIN as f64..i64::MAX as f64).contains(n) => Some(*n as i64),
             _ => None,
         }
     }
