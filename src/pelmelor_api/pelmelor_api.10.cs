@@ -4,31 +4,31 @@ using System.Collections.Generic;
 namespace uniffi.pelmelor_api {
 
 public record Teammotelinje: System.IEquatable<Teammotelinje> {
-    private readonly string bdf;
-    private readonly string bdg;
-    private readonly double bdh;
-    private readonly double bdi;
-    private readonly string bdj;
-    private readonly bool bdk;
+    private readonly string _id;
+    private readonly string _tittel;
+    private readonly double _dato;
+    private readonly double _varighetSek;
+    private readonly string _delerEpost;
+    private readonly bool _medOpptak;
     public Teammotelinje(string id, string tittel, double dato, double varighetSek, string delerEpost, bool medOpptak) {
         
         
-        bdf = id;
+        _id = id;
         
         
-        bdg = tittel;
+        _tittel = tittel;
         
         
-        bdh = dato;
+        _dato = dato;
         
         
-        bdi = varighetSek;
+        _varighetSek = varighetSek;
         
         
-        bdj = delerEpost;
+        _delerEpost = delerEpost;
         
         
-        bdk = medOpptak;
+        _medOpptak = medOpptak;
         
     }
     protected virtual System.Type EqualityContract {
@@ -38,50 +38,50 @@ public record Teammotelinje: System.IEquatable<Teammotelinje> {
     }
     public string @id {
         get {
-            return this.bdf;
+            return this._id;
         }
         init {
-            bdf = value;
+            _id = value;
         }
     }
     public string @tittel {
         get {
-            return this.bdg;
+            return this._tittel;
         }
         init {
-            bdg = value;
+            _tittel = value;
         }
     }
     public double @dato {
         get {
-            return this.bdh;
+            return this._dato;
         }
         init {
-            bdh = value;
+            _dato = value;
         }
     }
     public double @varighetSek {
         get {
-            return this.bdi;
+            return this._varighetSek;
         }
         init {
-            bdi = value;
+            _varighetSek = value;
         }
     }
     public string @delerEpost {
         get {
-            return this.bdj;
+            return this._delerEpost;
         }
         init {
-            bdj = value;
+            _delerEpost = value;
         }
     }
     public bool @medOpptak {
         get {
-            return this.bdk;
+            return this._medOpptak;
         }
         init {
-            bdk = value;
+            _medOpptak = value;
         }
     }
 
@@ -140,12 +140,12 @@ public record Teammotelinje: System.IEquatable<Teammotelinje> {
 
     protected Teammotelinje(Teammotelinje original)
     {
-        this.bdf = original.bdf;
-        this.bdg = original.bdg;
-        this.bdh = original.bdh;
-        this.bdi = original.bdi;
-        this.bdj = original.bdj;
-        this.bdk = original.bdk;
+        this._id = original._id;
+        this._tittel = original._tittel;
+        this._dato = original._dato;
+        this._varighetSek = original._varighetSek;
+        this._delerEpost = original._delerEpost;
+        this._medOpptak = original._medOpptak;
     }
     public void Deconstruct(out string @id, out string @tittel, out double @dato, out double @varighetSek, out string @delerEpost, out bool @medOpptak) {
         @id = this.@id;
@@ -201,27 +201,27 @@ class FfiConverterTypeTeammotelinje: FfiConverterRustBuffer<Teammotelinje> {
 }
 
 public record Tekstsegment: System.IEquatable<Tekstsegment> {
-    private readonly double bdl;
-    private readonly double bdm;
-    private readonly string bdn;
+    private readonly double _start;
+    private readonly double _slutt;
+    private readonly string _tekst;
     /// <summary>
     /// Arrays compare and hash by reference in Equals and GetHashCode, so two segments with
     /// identical word lists but separate arrays are not equal.
     /// </summary>
-    private readonly Ordtid[] bdo;
+    private readonly Ordtid[] _ord;
     public Tekstsegment(double start, double slutt, string tekst, Ordtid[] ord) {
         
         
-        bdl = start;
+        _start = start;
         
         
-        bdm = slutt;
+        _slutt = slutt;
         
         
-        bdn = tekst;
+        _tekst = tekst;
         
         
-        bdo = ord;
+        _ord = ord;
         
     }
     protected virtual System.Type EqualityContract {
@@ -231,34 +231,34 @@ public record Tekstsegment: System.IEquatable<Tekstsegment> {
     }
     public double @start {
         get {
-            return this.bdl;
+            return this._start;
         }
         init {
-            bdl = value;
+            _start = value;
         }
     }
     public double @slutt {
         get {
-            return this.bdm;
+            return this._slutt;
         }
         init {
-            bdm = value;
+            _slutt = value;
         }
     }
     public string @tekst {
         get {
-            return this.bdn;
+            return this._tekst;
         }
         init {
-            bdn = value;
+            _tekst = value;
         }
     }
     public Ordtid[] @ord {
         get {
-            return this.bdo;
+            return this._ord;
         }
         init {
-            bdo = value;
+            _ord = value;
         }
     }
 
@@ -309,12 +309,12 @@ public record Tekstsegment: System.IEquatable<Tekstsegment> {
 
     protected Tekstsegment(Tekstsegment original)
     {
-        this.bdl = original.bdl;
-        this.bdm = original.bdm;
-        this.bdn = original.bdn;
+        this._start = original._start;
+        this._slutt = original._slutt;
+        this._tekst = original._tekst;
         // This copy constructor, used by with-expressions, shares the same Ordtid array rather
         // than copying it. A change to the array's elements shows through both records.
-        this.bdo = original.bdo;
+        this._ord = original._ord;
     }
     public void Deconstruct(out double @start, out double @slutt, out string @tekst, out Ordtid[] @ord) {
         @start = this.@start;
@@ -358,23 +358,23 @@ class FfiConverterTypeTekstsegment: FfiConverterRustBuffer<Tekstsegment> {
 }
 
 public record Transkripsjon: System.IEquatable<Transkripsjon> {
-    private readonly string bdp;
+    private readonly string _tekst;
     /// <summary>
     /// Both array fields compare by reference, so Equals is only true when the same array instances
     /// are shared, even if the transcript text matches.
     /// </summary>
-    private readonly Tekstsegment[] bdq;
-    private readonly Motesegment[] bdr;
+    private readonly Tekstsegment[] _segmenter;
+    private readonly Motesegment[] _diarisert;
     public Transkripsjon(string tekst, Tekstsegment[] segmenter, Motesegment[] diarisert) {
         
         
-        bdp = tekst;
+        _tekst = tekst;
         
         
-        bdq = segmenter;
+        _segmenter = segmenter;
         
         
-        bdr = diarisert;
+        _diarisert = diarisert;
         
     }
     protected virtual System.Type EqualityContract {
@@ -384,26 +384,26 @@ public record Transkripsjon: System.IEquatable<Transkripsjon> {
     }
     public string @tekst {
         get {
-            return this.bdp;
+            return this._tekst;
         }
         init {
-            bdp = value;
+            _tekst = value;
         }
     }
     public Tekstsegment[] @segmenter {
         get {
-            return this.bdq;
+            return this._segmenter;
         }
         init {
-            bdq = value;
+            _segmenter = value;
         }
     }
     public Motesegment[] @diarisert {
         get {
-            return this.bdr;
+            return this._diarisert;
         }
         init {
-            bdr = value;
+            _diarisert = value;
         }
     }
 
@@ -448,9 +448,9 @@ public record Transkripsjon: System.IEquatable<Transkripsjon> {
 
     protected Transkripsjon(Transkripsjon original)
     {
-        this.bdp = original.bdp;
-        this.bdq = original.bdq;
-        this.bdr = original.bdr;
+        this._tekst = original._tekst;
+        this._segmenter = original._segmenter;
+        this._diarisert = original._diarisert;
     }
     public void Deconstruct(out string @tekst, out Tekstsegment[] @segmenter, out Motesegment[] @diarisert) {
         @tekst = this.@tekst;
@@ -744,11 +744,11 @@ public record Kjopsstart: System.IEquatable<Kjopsstart> {
     }
     
     public record Betaling: Kjopsstart, System.IEquatable<Betaling> {
-        private readonly string ceg;
+        private readonly string _url;
         public Betaling(string url) {
             
             
-            ceg = url;
+            _url = url;
             
         }
         protected override System.Type EqualityContract {
@@ -758,10 +758,10 @@ public record Kjopsstart: System.IEquatable<Kjopsstart> {
         }
         public string @url {
             get {
-                return this.ceg;
+                return this._url;
             }
             init {
-                ceg = value;
+                _url = value;
             }
         }
     
@@ -805,7 +805,7 @@ public record Kjopsstart: System.IEquatable<Kjopsstart> {
         protected Betaling(Betaling original)
         : base(original)
         {
-            this.ceg = original.ceg;
+            this._url = original._url;
         }
         public void Deconstruct(out string @url) {
             @url = this.@url;
@@ -813,15 +813,15 @@ public record Kjopsstart: System.IEquatable<Kjopsstart> {
     }
     
     public record Portal: Kjopsstart, System.IEquatable<Portal> {
-        private readonly string ceh;
-        private readonly string cei;
+        private readonly string _url;
+        private readonly string _melding;
         public Portal(string url, string melding) {
             
             
-            ceh = url;
+            _url = url;
             
             
-            cei = melding;
+            _melding = melding;
             
         }
         protected override System.Type EqualityContract {
@@ -831,18 +831,18 @@ public record Kjopsstart: System.IEquatable<Kjopsstart> {
         }
         public string @url {
             get {
-                return this.ceh;
+                return this._url;
             }
             init {
-                ceh = value;
+                _url = value;
             }
         }
         public string @melding {
             get {
-                return this.cei;
+                return this._melding;
             }
             init {
-                cei = value;
+                _melding = value;
             }
         }
     
@@ -890,8 +890,8 @@ public record Kjopsstart: System.IEquatable<Kjopsstart> {
         protected Portal(Portal original)
         : base(original)
         {
-            this.ceh = original.ceh;
-            this.cei = original.cei;
+            this._url = original._url;
+            this._melding = original._melding;
         }
         public void Deconstruct(out string @url, out string @melding) {
             @url = this.@url;

@@ -9,79 +9,79 @@ namespace uniffi.pelmelor_api {
 public record Brodokument : System.IEquatable<Brodokument>
 {
 
-    private readonly Brotilstand aud;
-    private readonly System.Nullable<Int64> aue;
-    private readonly System.Nullable<Bropart> auf;
-    private readonly Brotilstand aug;
-    private readonly System.Nullable<Bropart> auh;
-    private readonly string aui;
-    private readonly System.Nullable<Int64> auj;
-    private readonly bool auk;
-    private readonly string aul;
-    private readonly bool aum;
-    private readonly string aun;
-    private readonly bool auo;
-    private readonly string aup;
-    private readonly bool auq;
-    private readonly bool aur;
-    private readonly Int64 aus;
+    private readonly Brotilstand _onsket;
+    private readonly System.Nullable<Int64> _onsketAt;
+    private readonly System.Nullable<Bropart> _onsketAv;
+    private readonly Brotilstand _faktisk;
+    private readonly System.Nullable<Bropart> _kilde;
+    private readonly string _moteId;
+    private readonly System.Nullable<Int64> _startetAt;
+    private readonly bool _macTilStede;
+    private readonly string _macEnhet;
+    private readonly bool _utvidelseTilStede;
+    private readonly string _utvidelseMoteFane;
+    private readonly bool _iosTilStede;
+    private readonly string _iosEnhet;
+    private readonly bool _iosFjernkontroll;
+    private readonly bool _iosDikterer;
+    private readonly Int64 _serverTid;
     /// <summary>
     /// Each argument is stored unchanged; no validation or defaulting happens here, so nulls and
     /// out-of-range times pass through as given.
     /// </summary>
     public Brodokument(Brotilstand onsket, System.Nullable<Int64> onsketAt, System.Nullable<Bropart> onsketAv, Brotilstand faktisk, System.Nullable<Bropart> kilde, string moteId, System.Nullable<Int64> startetAt, bool macTilStede, string macEnhet, bool utvidelseTilStede, string utvidelseMoteFane, bool iosTilStede, string iosEnhet, bool iosFjernkontroll, bool iosDikterer, Int64 serverTid)
     {
-        aud = onsket;
-        aue = onsketAt;
-        auf = onsketAv;
-        aug = faktisk;
-        auh = kilde;
-        aui = moteId;
-        auj = startetAt;
-        auk = macTilStede;
-        aul = macEnhet;
-        aum = utvidelseTilStede;
-        aun = utvidelseMoteFane;
-        auo = iosTilStede;
-        aup = iosEnhet;
-        auq = iosFjernkontroll;
-        aur = iosDikterer;
-        aus = serverTid;
+        _onsket = onsket;
+        _onsketAt = onsketAt;
+        _onsketAv = onsketAv;
+        _faktisk = faktisk;
+        _kilde = kilde;
+        _moteId = moteId;
+        _startetAt = startetAt;
+        _macTilStede = macTilStede;
+        _macEnhet = macEnhet;
+        _utvidelseTilStede = utvidelseTilStede;
+        _utvidelseMoteFane = utvidelseMoteFane;
+        _iosTilStede = iosTilStede;
+        _iosEnhet = iosEnhet;
+        _iosFjernkontroll = iosFjernkontroll;
+        _iosDikterer = iosDikterer;
+        _serverTid = serverTid;
     }
 
     public Brotilstand onsket {
         get {
-            return aud;
+            return _onsket;
         }
-        init { aud = value; }
+        init { _onsket = value; }
     }
 
     public System.Nullable<Int64> onsketAt {
         get {
-            return aue;
+            return _onsketAt;
         }
-        init { aue = value; }
+        init { _onsketAt = value; }
     }
 
     public System.Nullable<Bropart> onsketAv {
         get {
-            return auf;
+            return _onsketAv;
         }
-        init { auf = value; }
+        init { _onsketAv = value; }
     }
 
     public Brotilstand faktisk {
         get {
-            return aug;
+            return _faktisk;
         }
-        init { aug = value; }
+        init { _faktisk = value; }
     }
 
     public System.Nullable<Bropart> kilde {
         get {
-            return auh;
+            return _kilde;
         }
-        init { auh = value; }
+        init { _kilde = value; }
     }
 
     /// <summary>
@@ -90,23 +90,23 @@ public record Brodokument : System.IEquatable<Brodokument>
     /// </summary>
     public string moteId {
         get {
-            return aui;
+            return _moteId;
         }
-        init { aui = value; }
+        init { _moteId = value; }
     }
 
     public System.Nullable<Int64> startetAt {
         get {
-            return auj;
+            return _startetAt;
         }
-        init { auj = value; }
+        init { _startetAt = value; }
     }
 
     public bool macTilStede {
         get {
-            return auk;
+            return _macTilStede;
         }
-        init { auk = value; }
+        init { _macTilStede = value; }
     }
 
     /// <summary>
@@ -114,16 +114,16 @@ public record Brodokument : System.IEquatable<Brodokument>
     /// </summary>
     public string macEnhet {
         get {
-            return aul;
+            return _macEnhet;
         }
-        init { aul = value; }
+        init { _macEnhet = value; }
     }
 
     public bool utvidelseTilStede {
         get {
-            return aum;
+            return _utvidelseTilStede;
         }
-        init { aum = value; }
+        init { _utvidelseTilStede = value; }
     }
 
     /// <summary>
@@ -131,16 +131,16 @@ public record Brodokument : System.IEquatable<Brodokument>
     /// </summary>
     public string utvidelseMoteFane {
         get {
-            return aun;
+            return _utvidelseMoteFane;
         }
-        init { aun = value; }
+        init { _utvidelseMoteFane = value; }
     }
 
     public bool iosTilStede {
         get {
-            return auo;
+            return _iosTilStede;
         }
-        init { auo = value; }
+        init { _iosTilStede = value; }
     }
 
     /// <summary>
@@ -148,30 +148,30 @@ public record Brodokument : System.IEquatable<Brodokument>
     /// </summary>
     public string iosEnhet {
         get {
-            return aup;
+            return _iosEnhet;
         }
-        init { aup = value; }
+        init { _iosEnhet = value; }
     }
 
     public bool iosFjernkontroll {
         get {
-            return auq;
+            return _iosFjernkontroll;
         }
-        init { auq = value; }
+        init { _iosFjernkontroll = value; }
     }
 
     public bool iosDikterer {
         get {
-            return aur;
+            return _iosDikterer;
         }
-        init { aur = value; }
+        init { _iosDikterer = value; }
     }
 
     public Int64 serverTid {
         get {
-            return aus;
+            return _serverTid;
         }
-        init { aus = value; }
+        init { _serverTid = value; }
     }
 }
 /// <summary>
@@ -181,89 +181,89 @@ public record Brodokument : System.IEquatable<Brodokument>
 public record Chatsvar : System.IEquatable<Chatsvar>
 {
 
-    private readonly string aut;
-    private readonly Chattur[] auu;
+    private readonly string _svar;
+    private readonly Chattur[] _chat;
     /// <summary>
     /// The array is kept as passed, not copied; changes made to it later show through chat.
     /// </summary>
     public Chatsvar(string svar, Chattur[] chat)
     {
-        aut = svar;
-        auu = chat;
+        _svar = svar;
+        _chat = chat;
     }
 
     public string svar {
         get {
-            return aut;
+            return _svar;
         }
-        init { aut = value; }
+        init { _svar = value; }
     }
 
     public Chattur[] chat {
         get {
-            return auu;
+            return _chat;
         }
-        init { auu = value; }
+        init { _chat = value; }
     }
 }
 public record Chattur : System.IEquatable<Chattur>
 {
 
-    private readonly string auv;
-    private readonly string auw;
-    private readonly string aux;
+    private readonly string _id;
+    private readonly string _rolle;
+    private readonly string _tekst;
     public Chattur(string id, string rolle, string tekst)
     {
-        auv = id;
-        auw = rolle;
-        aux = tekst;
+        _id = id;
+        _rolle = rolle;
+        _tekst = tekst;
     }
 
     public string id {
         get {
-            return auv;
+            return _id;
         }
-        init { auv = value; }
+        init { _id = value; }
     }
 
     public string rolle {
         get {
-            return auw;
+            return _rolle;
         }
-        init { auw = value; }
+        init { _rolle = value; }
     }
 
     public string tekst {
         get {
-            return aux;
+            return _tekst;
         }
-        init { aux = value; }
+        init { _tekst = value; }
     }
 }
 public record Deling : System.IEquatable<Deling>
 {
 
-    private readonly string auy;
-    private readonly bool auz;
+    private readonly string _url;
+    private readonly bool _medOpptak;
     public Deling(string url, bool medOpptak)
     {
-        auy = url;
-        auz = medOpptak;
+        _url = url;
+        _medOpptak = medOpptak;
     }
 
 
     public string url {
         get {
-            return auy;
+            return _url;
         }
-        init { auy = value; }
+        init { _url = value; }
     }
 
     public bool medOpptak {
         get {
-            return auz;
+            return _medOpptak;
         }
-        init { auz = value; }
+        init { _medOpptak = value; }
     }
 }
 
