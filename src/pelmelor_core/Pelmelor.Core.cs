@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Text;
-using NetUri = System.Uri;
 #pragma warning restore 105
 
 namespace uniffi.pelmelor_core;

@@ -135,7 +135,7 @@ namespace uniffi.pelmelor_core {
         /// <summary>
         /// Unlike most wrappers here, this one goes through RustCallWithError with the Malfeil
         /// converter, so a failure reported from the native side reaches the caller as a typed
-        /// error rather than a RustRensetMal value. Callers must be ready to handle it.
+        /// error rather than a RensetMal value. Callers must be ready to handle it.
         /// </summary>
         public static RensetMal EgenmalRens(string json) {
             return FfiConverterTypeRensetMal.INSTANCE.Lift(

@@ -45,7 +45,7 @@ internal class FfiConverterSequenceTypeChatTur : FfiConverterRustBuffer<ChatTur[
         var sizeFn = FfiConverterTypeChatTur.INSTANCE.AllocationSize;
         // Sum over ints is checked, so a total past int.MaxValue throws instead of wrapping to a
         // wrong size.
-        return allocationSize += value.Sum(item => sizeFn(item));
+        return allocationSize + value.Sum(item => sizeFn(item));
     }
 
     public override void Write(ChatTur[] value, BigEndianStream stream)
@@ -102,7 +102,7 @@ internal class FfiConverterSequenceTypeChatforsok : FfiConverterRustBuffer<Chatf
             return allocationSize;
         }
         var sizeFn = FfiConverterTypeChatforsok.INSTANCE.AllocationSize;
-        return allocationSize += value.Sum(item => sizeFn(item));
+        return allocationSize + value.Sum(item => sizeFn(item));
     }
 
     public override void Write(Chatforsok[] value, BigEndianStream stream)
@@ -151,7 +151,7 @@ internal class FfiConverterSequenceTypeDagboette : FfiConverterRustBuffer<Dagboe
             return allocationSize;
         }
         var sizeFn = FfiConverterTypeDagboette.INSTANCE.AllocationSize;
-        return allocationSize += value.Sum(item => sizeFn(item));
+        return allocationSize + value.Sum(item => sizeFn(item));
     }
 
     public override void Write(Dagboette[] value, BigEndianStream stream)
@@ -201,7 +201,7 @@ internal class FfiConverterSequenceTypeDiarisertSegment : FfiConverterRustBuffer
             return allocationSize;
         }
         var sizeFn = FfiConverterTypeDiarisertSegment.INSTANCE.AllocationSize;
-        return allocationSize += value.Sum(item => sizeFn(item));
+        return allocationSize + value.Sum(item => sizeFn(item));
     }
 
     public override void Write(DiarisertSegment[] value, BigEndianStream stream)
@@ -251,7 +251,7 @@ internal class FfiConverterSequenceTypeDikteringsoppforing : FfiConverterRustBuf
             return allocationSize;
         }
         var sizeFn = FfiConverterTypeDikteringsoppforing.INSTANCE.AllocationSize;
-        return allocationSize += value.Sum(item => sizeFn(item));
+        return allocationSize + value.Sum(item => sizeFn(item));
     }
 
     public override void Write(Dikteringsoppforing[] value, BigEndianStream stream)
@@ -300,7 +300,7 @@ internal class FfiConverterSequenceTypeEgenmal : FfiConverterRustBuffer<Egenmal[
             return allocationSize;
         }
         var sizeFn = FfiConverterTypeEgenmal.INSTANCE.AllocationSize;
-        return allocationSize += value.Sum(item => sizeFn(item));
+        return allocationSize + value.Sum(item => sizeFn(item));
     }
 
     public override void Write(Egenmal[] value, BigEndianStream stream)
@@ -349,7 +349,7 @@ internal class FfiConverterSequenceTypeEnhetsmote : FfiConverterRustBuffer<Enhet
             return allocationSize;
         }
         var sizeFn = FfiConverterTypeEnhetsmote.INSTANCE.AllocationSize;
-        return allocationSize += value.Sum(item => sizeFn(item));
+        return allocationSize + value.Sum(item => sizeFn(item));
     }
 
     public override void Write(Enhetsmote[] value, BigEndianStream stream)
@@ -398,7 +398,7 @@ internal class FfiConverterSequenceTypeGravstein : FfiConverterRustBuffer<Gravst
             return allocationSize;
         }
         var sizeFn = FfiConverterTypeGravstein.INSTANCE.AllocationSize;
-        return allocationSize += value.Sum(item => sizeFn(item));
+        return allocationSize + value.Sum(item => sizeFn(item));
     }
 
     public override void Write(Gravstein[] value, BigEndianStream stream)
@@ -447,7 +447,7 @@ internal class FfiConverterSequenceTypeInlineBit : FfiConverterRustBuffer<Inline
             return allocationSize;
         }
         var sizeFn = FfiConverterTypeInlineBit.INSTANCE.AllocationSize;
-        return allocationSize += value.Sum(item => sizeFn(item));
+        return allocationSize + value.Sum(item => sizeFn(item));
     }
 
     public override void Write(InlineBit[] value, BigEndianStream stream)
@@ -497,7 +497,7 @@ internal class FfiConverterSequenceTypeIphoneSegment : FfiConverterRustBuffer<Ip
             return allocationSize;
         }
         var sizeFn = FfiConverterTypeIphoneSegment.INSTANCE.AllocationSize;
-        return allocationSize += value.Sum(item => sizeFn(item));
+        return allocationSize + value.Sum(item => sizeFn(item));
     }
 
     public override void Write(IphoneSegment[] value, BigEndianStream stream)
@@ -547,7 +547,7 @@ internal class FfiConverterSequenceTypeKalenderhendelse : FfiConverterRustBuffer
             return allocationSize;
         }
         var sizeFn = FfiConverterTypeKalenderhendelse.INSTANCE.AllocationSize;
-        return allocationSize += value.Sum(item => sizeFn(item));
+        return allocationSize + value.Sum(item => sizeFn(item));
     }
 
     public override void Write(Kalenderhendelse[] value, BigEndianStream stream)
@@ -596,7 +596,7 @@ internal class FfiConverterSequenceTypeLaastmote : FfiConverterRustBuffer<Laastm
             return allocationSize;
         }
         var sizeFn = FfiConverterTypeLaastmote.INSTANCE.AllocationSize;
-        return allocationSize += value.Sum(item => sizeFn(item));
+        return allocationSize + value.Sum(item => sizeFn(item));
     }
 
     public override void Write(Laastmote[] value, BigEndianStream stream)
@@ -645,7 +645,7 @@ internal class FfiConverterSequenceTypeLydbit : FfiConverterRustBuffer<Lydbit[]>
             return allocationSize;
         }
         var sizeFn = FfiConverterTypeLydbit.INSTANCE.AllocationSize;
-        return allocationSize += value.Sum(item => sizeFn(item));
+        return allocationSize + value.Sum(item => sizeFn(item));
     }
 
     public override void Write(Lydbit[] value, BigEndianStream stream)
@@ -694,7 +694,7 @@ internal class FfiConverterSequenceTypeMalseksjon : FfiConverterRustBuffer<Malse
             return allocationSize;
         }
         var sizeFn = FfiConverterTypeMalseksjon.INSTANCE.AllocationSize;
-        return allocationSize += value.Sum(item => sizeFn(item));
+        return allocationSize + value.Sum(item => sizeFn(item));
     }
 
     public override void Write(Malseksjon[] value, BigEndianStream stream)
@@ -743,7 +743,7 @@ internal class FfiConverterSequenceTypeMoteMal : FfiConverterRustBuffer<MoteMal[
             return allocationSize;
         }
         var sizeFn = FfiConverterTypeMoteMal.INSTANCE.AllocationSize;
-        return allocationSize += value.Sum(item => sizeFn(item));
+        return allocationSize + value.Sum(item => sizeFn(item));
     }
 
     public override void Write(MoteMal[] value, BigEndianStream stream)
@@ -792,7 +792,7 @@ internal class FfiConverterSequenceTypeMotepeker : FfiConverterRustBuffer<Motepe
             return allocationSize;
         }
         var sizeFn = FfiConverterTypeMotepeker.INSTANCE.AllocationSize;
-        return allocationSize += value.Sum(item => sizeFn(item));
+        return allocationSize + value.Sum(item => sizeFn(item));
     }
 
     public override void Write(Motepeker[] value, BigEndianStream stream)

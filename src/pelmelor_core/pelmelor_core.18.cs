@@ -475,10 +475,10 @@ internal class FfiConverterDictionaryStringString : FfiConverterRustBuffer<Dicti
         }
         var spaceForMapSize = 4;
         Func<string, int> allocationKeySizeFn = FfiConverterString.INSTANCE.AllocationSize;
-        Func<string, int> allocationKValueSizeFn = FfiConverterString.INSTANCE.AllocationSize;
+        Func<string, int> allocationValueSizeFn = FfiConverterString.INSTANCE.AllocationSize;
         // Each entry costs its key size plus its value size on top of the 4-byte count; with two
         // entries whose key and value each take 8 bytes the total is 4 + 2 * (8 + 8) = 36.
-        var spaceForChildren = value.Sum(item => allocationKeySizeFn(item.Key) + allocationKValueSizeFn(item.Value));
+        var spaceForChildren = value.Sum(item => allocationKeySizeFn(item.Key) + allocationValueSizeFn(item.Value));
         return spaceForMapSize + spaceForChildren;
     }
 
@@ -535,10 +535,10 @@ internal class FfiConverterDictionaryStringTypeMalavvisning : FfiConverterRustBu
         }
         var spaceForMapSize = 4;
         Func<string, int> allocationKeySizeFn = FfiConverterString.INSTANCE.AllocationSize;
-        Func<Malavvisning, int> allocationKValueSizeFn = FfiConverterTypeMalavvisning.INSTANCE.AllocationSize;
+        Func<Malavvisning, int> allocationValueSizeFn = FfiConverterTypeMalavvisning.INSTANCE.AllocationSize;
         // The size adds each key's string size to the size the Malavvisning converter reports for
         // its value, plus 4 for the count.
-        var spaceForChildren = value.Sum(item => allocationKeySizeFn(item.Key) + allocationKValueSizeFn(item.Value));
+        var spaceForChildren = value.Sum(item => allocationKeySizeFn(item.Key) + allocationValueSizeFn(item.Value));
         return spaceForMapSize + spaceForChildren;
     }
 

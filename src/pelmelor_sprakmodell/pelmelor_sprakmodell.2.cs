@@ -137,8 +137,7 @@ internal class FfiConverterTypeSprakmodellfeil : FfiConverterRustBuffer<Sprakmod
 
     public override int AllocationSize(Sprakmodellfeil value) {
         // Four bytes for the variant tag.
-        int size = 4;
-        return size + FfiConverterString.INSTANCE.AllocationSize(value.Message);
+        return 4 + FfiConverterString.INSTANCE.AllocationSize(value.Message);
     }
 
     /// <summary>
@@ -179,7 +178,7 @@ internal class FfiConverterTypeStoppgrunn: FfiConverterRustBuffer<Stoppgrunn> {
         var value = stream.ReadInt() - 1;
         // A wire value of 0 or above 3 falls outside the enum after the shift and throws. The
         // message shows the already shifted value, so a wire 0 is reported as -1.
-        if (!Enum.IsDefined(typeof(Stoppgrunn), (int)value)) {
+        if (!Enum.IsDefined(typeof(Stoppgrunn), value)) {
             throw new InternalException(String.Format("invalid enum value '{0}' in FfiConverterTypeStoppgrunn.Read()", value));
         }
 

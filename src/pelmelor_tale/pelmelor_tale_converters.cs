@@ -51,8 +51,7 @@ internal class FfiConverterTypeTalefeil : FfiConverterRustBuffer<Talefeil>, Call
 
     public override int AllocationSize(Talefeil value) {
         // Four bytes for the variant tag.
-        int size = 4;
-        return size + FfiConverterString.INSTANCE.AllocationSize(value.Message);
+        return 4 + FfiConverterString.INSTANCE.AllocationSize(value.Message);
     }
 
     /// <summary>

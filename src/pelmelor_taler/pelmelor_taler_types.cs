@@ -170,8 +170,7 @@ internal class FfiConverterTypeTalerfeil : FfiConverterRustBuffer<Talerfeil>, Ca
 
     public override int AllocationSize(Talerfeil value) {
         // Four bytes for the variant tag.
-        int size = 4;
-        return size + FfiConverterString.INSTANCE.AllocationSize(value.Message);
+        return 4 + FfiConverterString.INSTANCE.AllocationSize(value.Message);
     }
 
     /// <summary>
